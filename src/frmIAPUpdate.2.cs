@@ -18,6 +18,7 @@ namespace IAP_Update
         /// test it.
         /// </summary>
         private uint m_bOpen = 0;
+        private uint m_devtype = VCI_USBCAN1;
         private uint m_devind = 0;
         private uint m_canind = 0;
         private uint s_bOpen = 0;

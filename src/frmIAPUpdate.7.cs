@@ -900,7 +900,7 @@ namespace IAP_Update
                     // counter is incremented.
                     listView1.Items.Clear();
                     record_data_count_text.Text = "0";
-                    data_add_count_total_file = data_add_count_total_file + 1;
+                    data_add_count_total_file++;
                     data_add_count = 0;
                     record_data_totalfile_text.Text = Convert.ToString(data_add_count_total_file);
 
@@ -914,7 +914,7 @@ namespace IAP_Update
                     savedata_timer.Enabled = true;
                     listView1.Items.Clear();
                     record_data_count_text.Text = "0";
-                    data_add_count_total_file = data_add_count_total_file + 1;
+                    data_add_count_total_file++;
                     data_add_count = 0;
                     record_data_totalfile_text.Text = Convert.ToString(data_add_count_total_file);
                 }

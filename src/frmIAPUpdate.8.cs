@@ -14,6 +14,8 @@ namespace IAP_Update
 {
     public partial class frmIAPUpdate : Form
     {
+        private const int frame_length = 9;    //工厂模式帧长度
+
         /// <summary>
         /// 写数据自动保存为EXCEL文件方法
         /// recordList 传入要保存到Excel的数据集合

@@ -991,4 +991,67 @@ namespace IAP_Update
     private TextBox password_text;
         #endregion
   }
+
+  //controlcan.dll 的结构体, 与库的原生布局一致
+  [StructLayout(LayoutKind.Sequential)]
+  public struct VCI_BOARD_INFO
+  {
+    public UInt16 hw_Version;
+    public UInt16 fw_Version;
+    public UInt16 dr_Version;
+    public UInt16 in_Version;
+    public UInt16 irq_Num;
+    public byte can_Num;
+    [MarshalAs(UnmanagedType.ByValArray, SizeConst = 20)] public byte[] str_Serial_Num;
+    [MarshalAs(UnmanagedType.ByValArray, SizeConst = 40)] public byte[] str_hw_Type;
+    [MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)] public UInt16[] Reserved;
+  }
+
+  [StructLayout(LayoutKind.Sequential)]
+  unsafe public struct VCI_CAN_OBJ
+  {
+    public uint ID;
+    public uint TimeStamp;
+    public byte TimeFlag;
+    public byte SendType;
+    public byte RemoteFlag;
+    public byte ExternFlag;
+    public byte DataLen;
+    public fixed byte Data[8];
+    public fixed byte Reserved[3];
+  }
+
+  [StructLayout(LayoutKind.Sequential)]
+  public struct VCI_CAN_STATUS
+  {
+    public byte ErrInterrupt;
+    public byte regMode;
+    public byte regStatus;
+    public byte regALCapture;
+    public byte regECCapture;
+    public byte regEWLimit;
+    public byte regRECounter;
+    public byte regTECounter;
+    public uint Reserved;
+  }
+
+  [StructLayout(LayoutKind.Sequential)]
+  public struct VCI_ERR_INFO
+  {
+    public uint ErrCode;
+    [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3)] public byte[] Passive_ErrData;
+    public byte ArLost_ErrData;
+  }
+
+  [StructLayout(LayoutKind.Sequential)]
+  public struct VCI_INIT_CONFIG
+  {
+    public uint AccCode;
+    public uint AccMask;
+    public uint Reserved;
+    public byte Filter;
+    public byte Timing0;
+    public byte Timing1;
+    public byte Mode;
+  }
 }
