@@ -704,11 +704,6 @@ namespace IAP_Update
         /// field contributes 0, and the other fields are still packed.
         /// </summary>
         private ushort write_eeprom_data_manufacture_date() {
-            // The shared counters and error list are reset here. Results from any validator run
-            // before this call are lost.
-            this.Th_EepromData_Correct_count = 0;
-            this.Th_EepromData_Err_count = 0;
-            this.Th_EepromDataErrStrTotal = "";
             this.manufacture_date_Write = 0;
             string text = this.year_set_text.Text;
             ushort num = Convert.ToUInt16(text);

@@ -350,6 +350,8 @@ namespace IAP_Update
         private void write_eeprom_data_Check()
         {
             Th_EepromData_Err_count = 0;	//initial
+            Th_EepromData_Correct_count = 0;
+            Th_EepromDataErrStrTotal = "";
 
             Th_EepromData_Write[0] = battery_config_Check();
             string str = cell_number_text.Text;

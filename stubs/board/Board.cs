@@ -244,7 +244,7 @@ namespace Board
             Log($"boot {first:X2} {BitConverter.ToString(rest)}");
             if (first == 0xBB && rest[1] == 0xE1) { image.SetLength(0); BootAck(0xF1); }
             else if (first == 0x85 && rest[1] == 0x02) BootAck(0x02);
-            else if (first == 0x85 && rest[1] == 0x03) { blocks = rest[4]; BootAck(0x03); }
+            else if (first == 0x85 && rest[1] == 0x03) { blocks = rest[5]; BootAck(0x03); }
             else if (first == 0xB5 && rest[1] == 0xCC) BootAck(0x01);
         }
 

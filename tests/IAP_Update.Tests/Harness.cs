@@ -87,7 +87,14 @@ namespace IAP_Update.Tests
         public void Type(string control, string text) => On(() => Get<Control>(control).Text = text);
 
         /// <summary>Clicks without waiting, since the handler may open a modal box.</summary>
-        public void Click(string button) => Later(() => Get<Button>(button).PerformClick());
+        public void Click(string button) => Later(() => { Show(Get<Control>(button)); Get<Button>(button).PerformClick(); });
+
+        /// <summary>Brings the control's tab to the front, as the user does before a click.</summary>
+        void Show(Control control)
+        {
+            for (Control c = control; c != null; c = c.Parent)
+                if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+        }
 
         /// <summary>Runs on the UI thread without waiting, for actions that may open a modal box.</summary>
         public void Later(Action action) => ui.BeginInvoke(action);
@@ -108,15 +115,18 @@ namespace IAP_Update.Tests
             catch (InvalidOperationException) { return null; }
         }
 
-        /// <summary>Waits for a message box, presses its first button and returns its text.</summary>
+        /// <summary>Waits for a message box, answers it with OK and returns its text.</summary>
         public static string Box(double seconds = 15)
         {
             Form box = null;
             WaitFor(() => (box = OpenForm("MessageBoxForm")) != null, seconds);
             string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-            var buttons = (Button[])box.GetType().GetField("buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-            box.BeginInvoke(new Action(() => buttons.First(b => b != null).PerformClick()));
-            WaitFor(() => !box.Visible);
+            WaitFor(() =>
+            {
+                box.BeginInvoke(new Action(() => box.DialogResult = DialogResult.OK));
+                Thread.Sleep(100);
+                return !box.Visible;
+            });
             return text;
         }
 
@@ -130,7 +140,8 @@ namespace IAP_Update.Tests
             form.BeginInvoke(new Action(() =>
             {
                 Field("fileNameComboBox").Text = path;
-                ((Button)Field("openSaveButton")).PerformClick();
+                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(dialog, new object[] { null, EventArgs.Empty });
             }));
             WaitFor(() => !form.Visible);
         }
@@ -146,6 +157,12 @@ namespace IAP_Update.Tests
 
         public void Dispose()
         {
+            Form left;
+            while ((left = OpenForm("MessageBoxForm") ?? OpenForm("DialogForm")) != null)
+            {
+                left.BeginInvoke(new Action(() => left.DialogResult = DialogResult.Cancel));
+                WaitFor(() => !left.Visible);
+            }
             On(() => { Form.Close(); Form.Dispose(); });
             try { board.Kill(); } catch (InvalidOperationException) { }
             board.WaitForExit(5000);
