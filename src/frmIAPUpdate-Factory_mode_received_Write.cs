@@ -206,6 +206,9 @@ namespace IAP_Update
                         b_factory_mode_AutoTestMosFlag = false;
                         b_factory_mode_AutoTestRmFlag = false;
                         b_factory_mode_AutoTestBalFlag = false;
+                        b_factory_mode_OffSetFlag = false;
+                        b_factory_mode_ChgCurOffSetFlag = false;
+                        send_timer.Interval = (500);
                         send_timer.Enabled = true;
                         MessageBox.Show("写入成功", "成功提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -221,6 +224,10 @@ namespace IAP_Update
                     {
                         Factory_mode_Send_MosSetPro(0xe1);
                     }
+                    if (b_factory_mode_ChgCurOffSetFlag == true && UpdataEepromSuccessCount == 1)
+                    {
+                        Factory_mode_Send_CurOffSetPro(0xc3);
+                    }
                 }else if(RecieveBuf[1] == 0 && RecieveBuf[2] == 0x80 && RecieveBuf[6] == 119)
                 {
                     run_timer.Interval = (200);
@@ -235,7 +242,7 @@ namespace IAP_Update
                 else if (b_factory_modeACK == true)
                 {
                     if ((((RecieveBuf[1] == 0xE0) || (RecieveBuf[1] == 0xE1)) || 
-                        (RecieveBuf[1] == 0xE2)) && RecieveBuf[6] == 119)
+                        (RecieveBuf[1] == 0xE2) || (RecieveBuf[1] == 0xC3)) && RecieveBuf[6] == 119)
                     {
                         // This also raises the count, so the next ack takes the ">1" path and
                         // finishes the test.

@@ -49,7 +49,7 @@ namespace IAP_Update
 		}
 		private void button10_Click(object sender, System.EventArgs e)
 		{
-			
+			ReportToExcel(listView2, new System.Collections.Generic.List<int>() { 5, 20, 12, 15, 15 }, "BMS数据记录");
 		}
 		private void clear_open_cnt_button_Click(object sender, System.EventArgs e)
 		{

@@ -341,7 +341,7 @@ namespace IAP_Update
                 {
                     // If any factory-operation flag is set, every byte goes to the factory parser,
                     // ahead of update and read modes.
-                    if ((read_eep_f == 0) && (write_eep_f==0)&&(quick_sleep_f==0)&&(set_remain_capa_f==0)&&(clear_open_pack_cnt_f==0)&&(offset_voltemp_f==0)&& (offset_idlecur_f==0)&&(offset_cur_f==0))
+                    if ((read_eep_f == 0) && (write_eep_f==0)&&(quick_sleep_f==0)&&(set_remain_capa_f==0)&&(clear_open_pack_cnt_f==0)&&(offset_voltemp_f==0)&& (offset_idlecur_f==0)&&(offset_cur_f==0)&&(!b_factory_modeFlag))
                     {
                         if (updataFlag == true) //升级使用
                         {

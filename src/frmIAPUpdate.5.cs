@@ -538,6 +538,10 @@ namespace IAP_Update
 		/// </summary>
 		private void run_timer_Tick(object sender, EventArgs e)
 		{
+            if (this.b_factory_modeFlag) {
+                this.Factory_mode_received_AutoTest_Write();
+                return;
+            }
             if (this.read_eep_f == 1) {
                 this.Factory_mode_received_Read();
                 return;

@@ -38,7 +38,10 @@ namespace IAP_Update.Tests
             board = Process.Start(new ProcessStartInfo("socat",
                 $"pty,link=/dev/ttyUSB0,raw,echo=0 \"EXEC:mono {exe} {packFile} {Path.Combine(Dir, "image.bin")}\"")
             { UseShellExecute = false, RedirectStandardError = true });
-            board.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (boardLog) boardLog.Add(e.Data); };
+            board.ErrorDataReceived += (s, e) =>
+            {
+                if (e.Data != null) lock (boardLog) { boardLog.Add(e.Data); File.AppendAllText(Path.Combine(Dir, "board.log"), e.Data + "\n"); }
+            };
             board.BeginErrorReadLine();
             WaitFor(() => File.Exists("/dev/ttyUSB0") && BoardLog.Contains("board ready"), 20);
             Form = (frmIAPUpdate)ui.Invoke(new Func<object>(() => { var f = new frmIAPUpdate(); f.Show(); return f; }));
@@ -53,8 +56,13 @@ namespace IAP_Update.Tests
             return dir;
         }
 
+        /// <summary>An exception on the UI thread, kept so that the test fails instead of the whole run.</summary>
+        static Exception uiError;
+
         static Control StartUiThread()
         {
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+            Application.ThreadException += (s, e) => uiError = uiError ?? e.Exception;
             Control control = null;
             var ready = new ManualResetEvent(false);
             var thread = new Thread(() =>
@@ -88,6 +96,10 @@ namespace IAP_Update.Tests
 
         /// <summary>Clicks without waiting, since the handler may open a modal box.</summary>
         public void Click(string button) => Later(() => { Show(Get<Control>(button)); Get<Button>(button).PerformClick(); });
+
+        /// <summary>Runs a click handler whose button the designer hides (PerformClick skips hidden buttons).</summary>
+        public void Call(string handler) => Later(() => typeof(frmIAPUpdate)
+            .GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, new object[] { null, EventArgs.Empty }));
 
         /// <summary>Brings the control's tab to the front, as the user does before a click.</summary>
         void Show(Control control)
@@ -123,7 +135,8 @@ namespace IAP_Update.Tests
             string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
             WaitFor(() =>
             {
-                box.BeginInvoke(new Action(() => box.DialogResult = DialogResult.OK));
+                try { box.BeginInvoke(new Action(() => box.DialogResult = DialogResult.OK)); }
+                catch (InvalidOperationException) { }
                 Thread.Sleep(100);
                 return !box.Visible;
             });
@@ -165,6 +178,9 @@ namespace IAP_Update.Tests
             }
             On(() => { Form.Close(); Form.Dispose(); });
             try { board.Kill(); } catch (InvalidOperationException) { }
+            Exception error = uiError;
+            uiError = null;
+            if (error != null) throw new Exception("UI thread: " + error.Message, error);
             board.WaitForExit(5000);
         }
     }
