@@ -1327,6 +1327,9 @@ namespace IAP_Update
             // serialPort1
             // 
             this.serialPort1.PortName = "COM1";
+            // Mono's SerialPort(IContainer) does not join the container, so the form's Dispose
+            // would leave the port open; Add does nothing where it has joined already.
+            this.components.Add(this.serialPort1);
             // 
             // listView2
             // 

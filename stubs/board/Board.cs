@@ -242,13 +242,20 @@ namespace Board
         static void Boot(int first, byte[] rest)
         {
             Log($"boot {first:X2} {BitConverter.ToString(rest)}");
-            if (first == 0xBB && rest[1] == 0xE1) { image.SetLength(0); BootAck(0xF1); }
+            if (first == 0xBB && rest[1] == 0xE1)
+            {
+                // The first request reboots the application into the bootloader, which answers the
+                // requests that come once it runs.
+                if (bootloaderStart == null) bootloaderStart = DateTime.Now.AddMilliseconds(Int("boot_ms"));
+                if (DateTime.Now >= bootloaderStart) { image.SetLength(0); BootAck(0xF1); }
+            }
             else if (first == 0x85 && rest[1] == 0x02) BootAck(0x02);
             else if (first == 0x85 && rest[1] == 0x03) { blocks = rest[5]; BootAck(0x03); }
-            else if (first == 0xB5 && rest[1] == 0xCC) BootAck(0x01);
+            else if (first == 0xB5 && rest[1] == 0xCC) { bootloaderStart = null; BootAck(0x01); }
         }
 
         static int blocks;
+        static DateTime? bootloaderStart;
 
         static void BootAck(int code) => Send(0x05, 0xA5, (byte)code, 0xCD, 0xB5);
 
@@ -265,6 +272,7 @@ namespace Board
             {
                 File.WriteAllBytes(imagePath, image.ToArray());
                 Log("image written to " + imagePath);
+                bootloaderStart = null;
                 BootAck(0xAA);
             }
         }
