@@ -14,6 +14,9 @@ namespace IAP_Update
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new frmIAPUpdate());
+            // Under Mono a reader thread blocked in SerialPort.ReadByte does not wake when the port
+            // closes, and would keep the process alive after the window has gone.
+            Environment.Exit(0);
         }
     }
 }
