@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.IO.Ports;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,14 +9,14 @@ namespace IAP_Update.Tests
     public class FirmwareTests
     {
         /// <summary>A 93194-byte image with the marker bytes and a payload that differs block by block.</summary>
-        static string Image(Harness h, int length = 93194)
+        static string Image(Harness h)
         {
-            byte[] image = new byte[length];
+            byte[] image = new byte[93194];
             new Random(7).NextBytes(image);
             image[0] = 0x85; image[1] = 0x5A; image[2] = 0x31; image[3] = 0xF3;
             image[93189] = 0x86; image[93192] = 0xF4; image[93193] = 0x55;
-            string file = Path.Combine(h.Dir, "app" + length + ".bin");
-            File.WriteAllBytes(file, image.Take(length).ToArray());
+            string file = Path.Combine(h.Dir, "app.bin");
+            File.WriteAllBytes(file, image);
             return file;
         }
 

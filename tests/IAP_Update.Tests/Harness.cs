@@ -38,10 +38,7 @@ namespace IAP_Update.Tests
             board = Process.Start(new ProcessStartInfo("socat",
                 $"pty,link=/dev/ttyUSB0,raw,echo=0 \"EXEC:mono {exe} {packFile} {Path.Combine(Dir, "image.bin")}\"")
             { UseShellExecute = false, RedirectStandardError = true });
-            board.ErrorDataReceived += (s, e) =>
-            {
-                if (e.Data != null) lock (boardLog) { boardLog.Add(e.Data); File.AppendAllText(Path.Combine(Dir, "board.log"), e.Data + "\n"); }
-            };
+            board.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (boardLog) boardLog.Add(e.Data); };
             board.BeginErrorReadLine();
             WaitFor(() => File.Exists("/dev/ttyUSB0") && BoardLog.Contains("board ready"), 20);
             Form = (frmIAPUpdate)ui.Invoke(new Func<object>(() => { var f = new frmIAPUpdate(); f.Show(); return f; }));
