@@ -73,14 +73,14 @@ namespace IAP_Update
         public ushort charger_vol = 0;
         public ushort hot_current = 0;
         public byte[] sn_data_u8 = new byte[25];//SN
-        public byte[] sn_data_u8_write = new byte[25];//SN
-        public byte[] sn_data_u8_read = new byte[25];//SN
+        public byte[] sn_data_u8_write = new byte[26];//SN
+        public byte[] sn_data_u8_read = new byte[26];//SN
 
-        public byte[] ManufacturerName_write = new byte[25];
-        public byte[] ManufacturerName_read = new byte[25];
-        public byte[] DeviceName_write = new byte[25];
-        public byte[] DeviceName_read = new byte[25];
-        public byte[] BarCode_temp = new byte[25];
+        public byte[] ManufacturerName_write = new byte[26];
+        public byte[] ManufacturerName_read = new byte[26];
+        public byte[] DeviceName_write = new byte[26];
+        public byte[] DeviceName_read = new byte[26];
+        public byte[] BarCode_temp = new byte[26];
         //Eeprom 数据
         public ushort[] PackProtectCnt = new ushort[60];//系统类
         public ushort[] Th_EepromData_Write = new ushort[100]; //EEPROM 数据  1Byte存储
@@ -221,12 +221,12 @@ namespace IAP_Update
             int num1 = 0;
             string[] portNames = System.IO.Ports.SerialPort.GetPortNames();
             // Names sort as strings, so COM10 comes before COM2. The last name in this order is
-            // preselected.
+            // preselected. With no ports nothing is, and the port keeps its default name.
             System.Array.Sort<string>(portNames);
             this.cboPortName.Items.AddRange((object[])portNames);
             this.cboPortName.SelectedIndex = portNames.Length - 1;
             if (this.serialPort1.IsOpen) this.serialPort1.Close();
-            this.serialPort1.PortName = this.cboPortName.Text;
+            if (this.cboPortName.Text != "") this.serialPort1.PortName = this.cboPortName.Text;
             // Serial format here is 9600 baud, 8 data bits, no parity, one stop bit. Opening the
             // port later takes the baud rate from cboPortBaudRate.
             this.serialPort1.BaudRate = 9600;
@@ -393,9 +393,12 @@ namespace IAP_Update
                     }
                     catch (Exception ex)
                     {
-                        // The replacement port carries SerialPort defaults, not the name and
-                        // format set in Load.
-                        this.serialPort1 = new System.IO.Ports.SerialPort();
+                        // The replacement port keeps the name and format of the failed one,
+                        // which is released.
+                        System.IO.Ports.SerialPort failed = this.serialPort1;
+                        this.serialPort1 = new System.IO.Ports.SerialPort(failed.PortName, failed.BaudRate, failed.Parity, failed.DataBits, failed.StopBits);
+                        this.serialPort1.WriteBufferSize = failed.WriteBufferSize;
+                        failed.Dispose();
                         System.Windows.Forms.MessageBox.Show(ex.Message);
                     }
                 }
@@ -671,17 +674,16 @@ namespace IAP_Update
                     // length + 6, so a length of 2 puts it at index 8. This bound keeps that read
                     // inside the 150-byte buffer.
                     bool frameFits = (frameLen + 6) < this.RecieveBuf.Length;
-                    // The storage slot comes from UpdataEepromDataCount, not from the register in
-                    // RecieveBuf[1], which only picks the branch. Replies must therefore arrive in
-                    // order and each exactly once, or values land in the wrong slot.
+                    // The storage slot comes from the register in RecieveBuf[1], so a reply that
+                    // arrives late or twice still lands in its own slot.
                     if (this.RecieveBuf[1] >= 16 && this.RecieveBuf[1] <= 18 && frameFits && this.RecieveBuf[(0 + this.RecieveBuf[3]) + 6] == 0x77)
                     {
                         ttemp = 0;
                         ttemp = RecieveBuf[4];
                         ttemp <<= 8;
                         ttemp |= RecieveBuf[5];
-                        // Registers 16 to 18 fill slots 0 to 2 (count minus 16).
-                        num = Convert.ToInt32(this.UpdataEepromDataCount - 16);
+                        // Registers 16 to 18 fill slots 0 to 2 (register minus 16).
+                        num = Convert.ToInt32(this.RecieveBuf[1] - 16);
                         Th_EepromData_Read[num] = ttemp;
                         this.UpdataEepromDataCount = (ushort)(this.UpdataEepromDataCount + 1);
                         this.UpdataEepromSuccessCount = (ushort)(this.UpdataEepromSuccessCount + 1);
@@ -699,7 +701,7 @@ namespace IAP_Update
                         ttemp <<= 8;
                         ttemp |= RecieveBuf[5];
                         // Registers 32 to 98 fill slots 3 to 69, directly after the first range.
-                        num = Convert.ToInt32(this.UpdataEepromDataCount - 29);
+                        num = Convert.ToInt32(this.RecieveBuf[1] - 29);
                         Th_EepromData_Read[num] = ttemp;
                         this.UpdataEepromDataCount = (ushort)(this.UpdataEepromDataCount + 1);
                         this.UpdataEepromSuccessCount = (ushort)(this.UpdataEepromSuccessCount + 1);
@@ -716,7 +718,7 @@ namespace IAP_Update
                         ttemp |= RecieveBuf[5];
                         // Registers 128 to 139 fill slots 0 to 11 of the 32-bit array. Each slot
                         // receives only the two bytes at offsets 4 and 5, high byte first.
-                        num = Convert.ToInt32(this.UpdataEepromDataCount - 128);
+                        num = Convert.ToInt32(this.RecieveBuf[1] - 128);
                         Th_EepromData_Read32[num] = ttemp;
                         this.UpdataEepromDataCount = (ushort)(this.UpdataEepromDataCount + 1);
                         this.UpdataEepromSuccessCount = (ushort)(this.UpdataEepromSuccessCount + 1);
@@ -728,7 +730,7 @@ namespace IAP_Update
                     else if (this.RecieveBuf[1] == 160 && frameFits && this.RecieveBuf[(0 + this.RecieveBuf[3]) + 6] == 0x77)
                     {
                         // Copying starts at RecieveBuf[3], so element 0 holds the length byte and
-                        // the text follows from element 1. At most 25 bytes are kept.
+                        // the text follows from element 1. At most 25 characters are kept.
                         for (num2 = 0; num2 < (this.RecieveBuf[3] + 1) && num2 < ManufacturerName_read.Length; ++num2)
                         {
                             ManufacturerName_read[num2] = RecieveBuf[3 + num2];
@@ -739,7 +741,7 @@ namespace IAP_Update
                     else if (this.RecieveBuf[1] == 161 && frameFits && this.RecieveBuf[(0 + this.RecieveBuf[3]) + 6] == 0x77)
                     {
                         // Same layout as the manufacturer name: length byte first, capped at 25
-                        // bytes.
+                        // characters.
                         for (num2 = 0; num2 < (this.RecieveBuf[3] + 1) && num2 < DeviceName_read.Length; ++num2)
                         {
                             DeviceName_read[num2] = RecieveBuf[3+num2];
@@ -749,7 +751,7 @@ namespace IAP_Update
                     }
                     else if (this.RecieveBuf[1] == 162 && frameFits && this.RecieveBuf[(0 + this.RecieveBuf[3]) + 6] == 0x77)
                     {
-                        // Same layout again: length byte first, capped at 25 bytes.
+                        // Same layout again: length byte first, capped at 25 characters.
                         for (num2 = 0; num2 < (this.RecieveBuf[3] + 1) && num2 < sn_data_u8_read.Length; ++num2)
                         {
                            sn_data_u8_read[num2] = RecieveBuf[3 + num2];

@@ -790,7 +790,7 @@ namespace IAP_Update
                 sendbuf[5 + i3 * 2] = (byte)(tmp_uint16 & 0xff);
             }
             //CheckSum
-            u1 = Check_Sum(sendbuf, 2, 22);
+            u1 = Check_Sum(sendbuf, 2, 24);
             sendbuf[24] = (byte)(u1 >> 8);
             sendbuf[25] = (byte)(u1);
             sendbuf[26] = (byte)0x77;
@@ -819,7 +819,7 @@ namespace IAP_Update
             sendbuf[8] = (byte)(Th_OTHER_Write[4]);
 
             //CheckSum
-            u1 = Check_Sum(sendbuf, 2, 8);
+            u1 = Check_Sum(sendbuf, 2, 9);
             sendbuf[9] = (byte)(u1 >> 8);
             sendbuf[10] = (byte)(u1);
             sendbuf[11] = (byte)0x77;
@@ -841,21 +841,21 @@ namespace IAP_Update
 
             if (sendindex == 160)
             {
-                for (I3 = 0; I3 < 25; I3++)
+                for (I3 = 0; I3 < 26; I3++)
                 {
                     temp[I3] = sn_data_u8_write[I3];
                 }
             }
             else if (sendindex == 161)
             {
-                for (I3 = 0; I3 < 25; I3++)
+                for (I3 = 0; I3 < 26; I3++)
                 {
                     temp[I3] = ManufacturerName_write[I3];
                 }
             }
             else if (sendindex == 162)
             {
-                for (I3 = 0; I3 < 25; I3++)
+                for (I3 = 0; I3 < 26; I3++)
                 {
                     temp[I3] = DeviceName_write[I3];
                 }

@@ -35,7 +35,7 @@ namespace IAP_Update
                 Send_data[4 + Send_i*2] = (byte) (u16_datatemp>>8);
                 Send_data[5+ Send_i*2] = (byte)  u16_datatemp;
             }
-            Send_i=Check_Sum(Send_data,2,42); //checksum 从地址到checksum前的和
+            Send_i=Check_Sum(Send_data,2,44); //checksum 从地址到checksum前的和
             Send_data[44]=(byte) (Send_i>>8);
             Send_data[45]=(byte) Send_i;
             Send_data[46]=0x77;
@@ -67,7 +67,7 @@ namespace IAP_Update
                 Send_data[4+ Send_i*2]=  (byte) (u16_datatemp>>8);
                 Send_data[5+ Send_i*2]=(byte)  u16_datatemp;
             }
-            Send_i=Check_Sum(Send_data,2,18); //checksum 从地址到checksum前的和
+            Send_i=Check_Sum(Send_data,2,20); //checksum 从地址到checksum前的和
             Send_data[20]=(byte) (Send_i>>8);
             Send_data[21]=(byte) Send_i;
             Send_data[22]=0x77;
@@ -93,7 +93,7 @@ namespace IAP_Update
             Send_data[4]=  (byte) (u16_datatemp>>8);
             Send_data[5]=(byte)  u16_datatemp;
              
-            Send_i=Check_Sum(Send_data,2,4); //checksum 从地址到checksum前的和
+            Send_i=Check_Sum(Send_data,2,6); //checksum 从地址到checksum前的和
             Send_data[6]=(byte) (Send_i>>8);
             Send_data[7]=(byte) Send_i;
             Send_data[8]=0x77;
@@ -147,7 +147,11 @@ namespace IAP_Update
             u32_datatemp=0;
             if (b_factory_mode_AutoTestBalFlag)
                 u32_datatemp=Th_AutoTest_Balance_state;
-            else u32_datatemp=Convert.ToUInt32(autotest_rmwrite_text.Text);
+            else
+            {
+                try { u32_datatemp=Convert.ToUInt32(autotest_rmwrite_text.Text); }
+                catch (Exception ex) { MessageBox.Show(null, ex.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); return; }
+            }
             Send_data[4]=  (byte) (u32_datatemp>>24);
             Send_data[5]=(byte)  (u32_datatemp>>16);
             Send_data[6]=(byte)  (u32_datatemp>>8);

@@ -153,18 +153,17 @@ namespace IAP_Update
                                 b = 11;
                             } else if (this.UpdataEepromDataCount >= 160 && this.UpdataEepromDataCount <= 162) {
                                 // 160 sends the manufacturer name, 161 the device name and 162 the
-                                // serial number. Only the first 25 entries of each source are
-                                // copied.
+                                // serial number: the count byte and up to 25 characters.
                                 if (this.UpdataEepromDataCount == 160) {
-                                    for (int i = 0; i < 25; i++) {
+                                    for (int i = 0; i < 26; i++) {
                                         array2[i] = this.ManufacturerName_write[i];
                                     }
                                 } else if (this.UpdataEepromDataCount == 161) {
-                                    for (int i = 0; i < 25; i++) {
+                                    for (int i = 0; i < 26; i++) {
                                         array2[i] = this.DeviceName_write[i];
                                     }
                                 } else if (this.UpdataEepromDataCount == 162) {
-                                    for (int i = 0; i < 25; i++) {
+                                    for (int i = 0; i < 26; i++) {
                                         array2[i] = (ushort)this.sn_data_u8_write[i];
                                     }
                                 }
@@ -263,9 +262,15 @@ namespace IAP_Update
                         array[2] = 224;
                         array[3] = 4;
                         // The text box is parsed again on every resend. Empty or non-numeric text
-                        // throws FormatException here, outside the try, which only wraps the
-                        // write.
-                        uint num9 = Convert.ToUInt32(this.autotest_rmwrite_text.Text);
+                        // drops the request and is reported.
+                        uint num9;
+                        try {
+                            num9 = Convert.ToUInt32(this.autotest_rmwrite_text.Text);
+                        } catch (Exception ex9) {
+                            this.set_remain_capa_f = 0;
+                            MessageBox.Show(null, ex9.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            return;
+                        }
                         array[4] = (byte)(num9 >> 24);
                         array[5] = (byte)(num9 >> 16);
                         array[6] = (byte)(num9 >> 8);
@@ -311,7 +316,7 @@ namespace IAP_Update
                             array[4] = 86;
                             array[5] = 120;
                             array[6] = byte.MaxValue;
-                            array[7] = 47;
+                            array[7] = 46;
                             array[8] = 119;
                             b = 9;
                         } else if (this.offset_voltemp_step == 1) {
@@ -326,7 +331,7 @@ namespace IAP_Update
                                 array[4 + i * 2] = (byte)(num >> 8);
                                 array[5 + i * 2] = (byte)(num & 255);
                             }
-                            ushort num11 = this.Check_Sum(array, 2, 42);
+                            ushort num11 = this.Check_Sum(array, 2, 44);
                             array[44] = (byte)(num11 >> 8);
                             array[45] = (byte)num11;
                             array[46] = 119;
@@ -340,7 +345,7 @@ namespace IAP_Update
                             num = this.Th_OffSet_Uint16_Write[20];
                             array[4] = (byte)(num >> 8);
                             array[5] = (byte)(num & 255);
-                            ushort num12 = this.Check_Sum(array, 2, 4);
+                            ushort num12 = this.Check_Sum(array, 2, 6);
                             array[6] = (byte)(num12 >> 8);
                             array[7] = (byte)num12;
                             array[8] = 119;
@@ -354,7 +359,7 @@ namespace IAP_Update
                             num = this.Th_OffSet_Uint16_Write[21];
                             array[4] = (byte)(num >> 8);
                             array[5] = (byte)(num & 255);
-                            ushort num13 = this.Check_Sum(array, 2, 4);
+                            ushort num13 = this.Check_Sum(array, 2, 6);
                             array[6] = (byte)(num13 >> 8);
                             array[7] = (byte)num13;
                             array[8] = 119;
@@ -372,7 +377,7 @@ namespace IAP_Update
                                 array[4 + i * 2] = (byte)(num >> 8);
                                 array[5 + i * 2] = (byte)(num & 255);
                             }
-                            ushort num14 = this.Check_Sum(array, 2, 18);
+                            ushort num14 = this.Check_Sum(array, 2, 20);
                             array[20] = (byte)(num14 >> 8);
                             array[21] = (byte)num14;
                             array[22] = 119;
@@ -413,7 +418,7 @@ namespace IAP_Update
                         array[5] = (byte)(this.Th_OffSet_Cur_Write[1] >> 16);
                         array[6] = (byte)(this.Th_OffSet_Cur_Write[1] >> 8);
                         array[7] = (byte)this.Th_OffSet_Cur_Write[1];
-                        ushort num = this.Check_Sum(array, 2, 7);
+                        ushort num = this.Check_Sum(array, 2, 8);
                         array[8] = (byte)(num >> 8);
                         array[9] = (byte)num;
                         array[10] = 119;
@@ -482,7 +487,7 @@ namespace IAP_Update
                             array[2] = 162;
                             array[3] = 0;
                             array[4] = byte.MaxValue;
-                            array[5] = 96;
+                            array[5] = 94;
                             array[6] = 119;
 
                             try {
@@ -738,8 +743,7 @@ namespace IAP_Update
             this.manufacture_date_Write |= num;
             text = this.day_set_text.Text;
             num = Convert.ToUInt16(text);
-            // Day 31 is rejected. Only 1–30 is accepted.
-            if (num <= 30 && num >= 1) {
+            if (num <= 31 && num >= 1) {
                 this.Th_EepromData_Correct_count += 1;
             } else {
                 this.Th_EepromData_Err_count += 1;

@@ -25,11 +25,11 @@ namespace IAP_Update
         public void Auto_Save_Excel_Pro(ListView list, List<int> ColumnWidth, string ReportTitleName)
         {
             //生成自动保存Excel的文件名
-            string TempFileName = "BmsData" + DateTime.Now.ToString("yyyyMMddHHmmss");
-            // The name has one-second resolution and FileMode.Create truncates, so two exports in
-            // the same second overwrite each other. The file is written to the root of drive C.
+            string TempFileName = "BmsData" + DateTime.Now.ToString("yyyyMMddHHmmssfff");
+            // The name has millisecond resolution, so exports in the same second keep their own
+            // files. The file is written to the program's folder.
             string orgin = TempFileName;
-            using (FileStream FileStream = new FileStream(@"C:\" + orgin + ".xls", FileMode.Create))
+            using (FileStream FileStream = new FileStream(Path.Combine(Application.StartupPath, orgin + ".xls"), FileMode.Create))
             {
                 //定义生成Excel的对应的路径
                 string fileString = FileStream.Name;
@@ -112,8 +112,7 @@ namespace IAP_Update
             Th_OffSet_EepromData_Err_count = 0;
             // All 32 voltage boxes are parsed whatever cell_number is. Empty, non-numeric,
             // negative or over-65535 text throws from Convert.ToUInt16. The flag is only set at
-            // the end of the method, so a throw leaves OffSet_EepromWriteDataFlag holding the
-            // result of the previous check.
+            // the end of the method, so on a throw the caller clears it.
             Th_OffSet_Uint16_Write[0] = Convert.ToUInt16(offset_vol_1_write_text.Text);
             Th_OffSet_Uint16_Write[1] = Convert.ToUInt16(offset_vol_2_write_text.Text);
             Th_OffSet_Uint16_Write[2] = Convert.ToUInt16(offset_vol_3_write_text.Text);
@@ -246,9 +245,11 @@ namespace IAP_Update
             byte[] write_bytes = new byte[frame_length];
 
             // The data check runs before the port and run checks. Bad entries are therefore
-            // reported even with the port closed, and a parse error throws before any timer or
-            // flag is touched.
-            write_eeprom_offset_data_check();
+            // reported even with the port closed, and text that does not parse is reported as
+            // bad data before any timer or flag is touched.
+            try { write_eeprom_offset_data_check(); }
+            catch (FormatException) { OffSet_EepromWriteDataFlag = false; }
+            catch (OverflowException) { OffSet_EepromWriteDataFlag = false; }
             if (OffSet_EepromWriteDataFlag == false)
             {
                 MessageBox.Show(null, "Calibration data has errors!校准的数据有错误！", "Error错误提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

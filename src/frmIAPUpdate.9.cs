@@ -149,11 +149,14 @@ namespace IAP_Update
                             }
                             catch (System.Exception ex)
                             { //捕获可能的异常信息
-                                // The failed port is replaced by a fresh, unopened SerialPort with
-                                // default settings (COM1, 9600). The next Write on it throws
+                                // The failed port is released and replaced by a fresh, unopened
+                                // SerialPort with its name and format. The next Write on it throws
                                 // InvalidOperationException, and the catch below then stops the
                                 // timer.
-                                serialPort1 = new System.IO.Ports.SerialPort();
+                                System.IO.Ports.SerialPort failed = serialPort1;
+                                serialPort1 = new System.IO.Ports.SerialPort(failed.PortName, failed.BaudRate, failed.Parity, failed.DataBits, failed.StopBits);
+                                serialPort1.WriteBufferSize = failed.WriteBufferSize;
+                                failed.Dispose();
 
                                 MessageBox.Show(ex.Message);
 
@@ -287,9 +290,14 @@ namespace IAP_Update
                     // The check byte goes into the last slot, after this tick's copy, so it is
                     // computed over the block just loaded.
                     sendByte[2049] = BCC_Check(sendByte);
-                    // The frame is 2050 bytes: 0x8B, 2048 data bytes, then the check byte. This
-                    // Write has no catch around it.
-                    serialPort1.Write(sendByte, 0, 2048 + 2);
+                    // The frame is 2050 bytes: 0x8B, 2048 data bytes, then the check byte. A
+                    // closed port stops the updater, as in the steps before.
+                    try { serialPort1.Write(sendByte, 0, 2048 + 2); }
+                    catch (System.InvalidOperationException ex)
+                    {
+                        updata_send_timer.Enabled = false;
+                        MessageBox.Show(null, ex.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
                     // One send per setting of the flag. This method never sets it true again
                     // within step 4.
                     UartSendAppEn_Flag = false;
@@ -322,17 +330,19 @@ namespace IAP_Update
                 savedata_timer.Enabled = true;
                 // Convert.ToInt16 throws FormatException on non-numeric text and OverflowException
                 // above 32767. Timer.Interval rejects values below 1. The longest usable interval
-                // is therefore 32767 ms.
-                savedata_timer.Interval = Convert.ToInt16(savedata_interval_text.Text); 
+                // is therefore 32767 ms. On a bad interval the box is unchecked again, and the
+                // branch below restores the inputs and reports it.
+                try { savedata_timer.Interval = Convert.ToInt16(savedata_interval_text.Text); }
+                catch (Exception) { record_checkBox.Checked = false; }
             }
             else if (!record_checkBox.Checked)
             {
                 savedata_interval_text.Enabled = true;
                 record_data_intervel_text.Enabled = true;
                 savedata_timer.Enabled = false;
-                // The interval is parsed again on uncheck too, so invalid text also throws when
-                // recording is turned off.
-                savedata_timer.Interval = Convert.ToInt16(savedata_interval_text.Text); 
+                // The interval is parsed again on uncheck too, and invalid text is reported.
+                try { savedata_timer.Interval = Convert.ToInt16(savedata_interval_text.Text); }
+                catch (Exception ex) { MessageBox.Show(null, ex.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); }
             }
         }
 

@@ -39,6 +39,10 @@ namespace IAP_Update.Tests
                 h.Click("sleep_quick_button");
                 Assert.Equal("睡眠成功", Harness.Box());
                 Assert.Contains("board: sleep", h.BoardLog);
+                h.Type("autotest_rmwrite_text", "");
+                h.Click("aoto_test_rmwirte_button");
+                Assert.Contains("format", Harness.Box());
+                Assert.DoesNotContain("remaining capacity", h.BoardLog);
                 h.Type("autotest_rmwrite_text", "30000");
                 h.Click("aoto_test_rmwirte_button");
                 Assert.Equal("设置剩余容量成功", Harness.Box());

@@ -65,6 +65,7 @@ namespace IAP_Update.Tests
                 h.Type("cell_ov_vol_text", "4250");
                 h.Type("bal_start_vol_text", "3450");
                 h.Type("devicename_set_text", "PACK-A");
+                h.Type("sn_number_set_text", "SN2024010400123456789ABCD");
                 h.Click("Write_Eeprom_button");
                 Assert.Equal("写入成功", Harness.Box(60));
                 Assert.Equal("写入100%", h.Text("Eeprom_progress_text"));
@@ -75,6 +76,7 @@ namespace IAP_Update.Tests
                 Assert.Equal("4250", h.Text("cell_ov_vol_text"));
                 Assert.Equal("3450", h.Text("bal_start_vol_text"));
                 Assert.Equal("PACK-A", h.Text("devicename_set_text"));
+                Assert.Equal("SN2024010400123456789ABCD", h.Text("sn_number_set_text"));
             }
         }
 

@@ -9,7 +9,7 @@ namespace IAP_Update.Tests
 {
     public class RecordTests
     {
-        static string[] AutoSaved() => Directory.GetFiles(".").Where(f => Path.GetFileName(f).StartsWith("C:\\BmsData")).ToArray();
+        static string[] AutoSaved() => Directory.GetFiles(Application.StartupPath, "BmsData*.xls");
 
         static ISheet Sheet(string file)
         {
@@ -23,6 +23,11 @@ namespace IAP_Update.Tests
             {
                 foreach (string old in AutoSaved()) File.Delete(old);
                 h.StartReading();
+                h.Type("savedata_interval_text", "x");
+                h.Later(() => h.Get<CheckBox>("record_checkBox").Checked = true);
+                Assert.Contains("format", Harness.Box());
+                Assert.False(h.On(() => h.Get<CheckBox>("record_checkBox").Checked || h.Get<Timer>("savedata_timer").Enabled));
+                Assert.True(h.On(() => h.Get<TextBox>("savedata_interval_text").Enabled));
                 h.Type("savedata_interval_text", "20");
                 h.Type("record_data_intervel_text", "500");
                 h.On(() => h.Get<CheckBox>("record_checkBox").Checked = true);

@@ -1,3 +1,4 @@
+using System.IO;
 using System.IO.Ports;
 using System.Windows.Forms;
 using Xunit;
@@ -12,10 +13,15 @@ namespace IAP_Update.Tests
             using (var h = new Harness())
             {
                 h.On(() => h.Get<ComboBox>("cboPortBaudRate").Text = "19200");
+                File.Move("/dev/ttyUSB0", "/dev/ttyUSB0.away");
+                h.Click("btnOpenComm");
+                Harness.Box();
+                File.Move("/dev/ttyUSB0.away", "/dev/ttyUSB0");
                 h.Click("btnOpenComm");
                 Harness.WaitFor(() => h.Text("btnOpenComm") == "关闭串口");
                 var port = h.Get<SerialPort>("serialPort1");
                 Assert.True(port.IsOpen);
+                Assert.Equal("/dev/ttyUSB0", port.PortName);
                 Assert.Equal(19200, port.BaudRate);
                 h.Later(() => h.Get<ComboBox>("cboPortBaudRate").SelectedIndex = 0);
                 Assert.Contains("已打开，请先关闭该端口", Harness.Box());
@@ -43,6 +49,7 @@ namespace IAP_Update.Tests
                 Assert.Equal("31", h.Text("fet_temp_text"));
                 Assert.Equal("90", h.Text("soc_show_text"));
                 Assert.Equal("3", h.Text("open_pack_count_textBox"));
+                Assert.DoesNotContain("bad checksum", h.BoardLog);
                 Harness.WaitFor(() => h.On(() => h.Get<ListView>("listView3").Items[2].SubItems[2].Text) == "ON");
                 Assert.Equal("3303", h.On(() => h.Get<ListView>("listView3").Items[2].SubItems[1].Text));
                 h.Click("start_stop_button");
