@@ -207,6 +207,9 @@ namespace IAP_Update
                 nRevBuffCount2 = 0;
                 return;
             }
+            // A new frame overwrites the buffer, so a frame that is not yet shown is dropped
+            // instead of being read from the new frame's bytes.
+            if (nRevBuffCount2 == 0) bms_info_03idFlag = bms_info_04idFlag = bms_info_05idFlag = bms_info_AAidFlag = false;
             RecieveBuf[nRevBuffCount2] = byteRev;
             nRevBuffCount2++;
             if (RecieveBuf[0] == 0xDD)

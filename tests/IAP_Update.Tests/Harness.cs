@@ -124,11 +124,12 @@ namespace IAP_Update.Tests
             catch (InvalidOperationException) { return null; }
         }
 
-        /// <summary>Waits for a message box, answers it with OK and returns its text.</summary>
-        public static string Box(double seconds = 15)
+        /// <summary>Waits for a message box, answers it with OK after holdMs and returns its text.</summary>
+        public static string Box(double seconds = 15, int holdMs = 0)
         {
             Form box = null;
             WaitFor(() => (box = OpenForm("MessageBoxForm")) != null, seconds);
+            Thread.Sleep(holdMs);
             string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
             WaitFor(() =>
             {
