@@ -228,15 +228,14 @@ namespace IAP_Update
         private void write_eeprom_curoffset_data_check()
         {
             Th_OffSet_EepromData_Err_count = 0;
-            Th_OffSet_Cur_Write[0] = Convert.ToUInt32(chg_current_offset_text.Text);
+            bool parsed = UInt32.TryParse(chg_current_offset_text.Text, out Th_OffSet_Cur_Write[0]);
             UInt32 temp;
-            temp = Convert.ToUInt32(dsg_current_offset_text.Text);
-            Th_OffSet_Cur_Write[1] = temp;
+            parsed &= UInt32.TryParse(dsg_current_offset_text.Text, out temp);
+            Th_OffSet_Cur_Write[1] = parsed ? temp : 0;
             Th_OffSet_Cur_Write[2] = 0X00000000;
-            // This check never rejects: the flag is always set true. The only failure is an
-            // exception from Convert.ToUInt32 on empty, non-numeric, negative or over-range text,
-            // and that exception reaches the caller. Slot 2 is always sent as zero.
-            OffSet_EepromWriteDataFlag = true;
+            // This check rejects only empty, non-numeric, negative or over-range text, and then
+            // leaves the discharge offset at zero as well. Slot 2 is always sent as zero.
+            OffSet_EepromWriteDataFlag = parsed;
         }
 
         //型偏
@@ -405,8 +404,8 @@ namespace IAP_Update
             byte[] write_bytes = new byte[frame_length];
 
             write_eeprom_curoffset_data_check();
-            // The current check always passes, so this handler tests the discharge offset itself
-            // and rejects only zero.
+            // The current check leaves text that does not parse as zero, so this handler tests
+            // the discharge offset itself and rejects only zero.
             if (Th_OffSet_Cur_Write[1] == 0)
             {
                 MessageBox.Show(null, "Calibration data has errors!校准的数据有错误！", "Error错误提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -49,6 +49,9 @@ namespace IAP_Update.Tests
                 h.Type("dsg_current_offset_text", "0");
                 h.Click("dsg_cur_offset_Button");
                 Assert.Equal("Calibration data has errors!校准的数据有错误！", Harness.Box());
+                h.Type("dsg_current_offset_text", "");
+                h.Click("dsg_cur_offset_Button");
+                Assert.Equal("Calibration data has errors!校准的数据有错误！", Harness.Box());
                 h.Type("dsg_current_offset_text", "5000");
                 h.Click("dsg_cur_offset_Button");
                 Assert.Equal("电流成功", Harness.Box());
