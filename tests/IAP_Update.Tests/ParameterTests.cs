@@ -47,8 +47,11 @@ namespace IAP_Update.Tests
                 h.StartReading();
                 h.Click("Read_Eeprom_button");
                 Assert.Equal("Successfully read读取成功", Harness.Box(60, 2500));
-                for (int i = 0; i < 60; i++, System.Threading.Thread.Sleep(25))
+                for (int i = 0; i < 60; i++)
+                {
                     Assert.Equal(16, h.On(() => h.Get<ushort>("cell_number")));
+                    System.Threading.Thread.Sleep(25);
+                }
                 Assert.Equal("16", h.Text("cell_number_text"));
                 Assert.Equal("4200", h.Text("cell_ov_vol_text"));
                 Assert.Equal("3400", h.Text("bal_start_vol_text"));
