@@ -2,1202 +2,1350 @@ namespace IAP_Update
 {
     partial class frmIAPUpdate
     {
-        private void InitializeComponentPart2()
+        /// <summary>
+        /// 设计器支持所需的方法: 创建全部控件, 其余属性在下面调用的各 Initialize…Layout 方法中设置.
+        /// </summary>
+        private void InitializeComponent()
         {
-            this.listView3.Location = new System.Drawing.Point(6, 6);
-            this.listView3.Margin = new System.Windows.Forms.Padding(6);
-            this.listView3.Name = "listView3";
-            this.listView3.Size = new System.Drawing.Size(263, 1037);
-            this.listView3.TabIndex = 210;
-            this.listView3.UseCompatibleStateImageBehavior = false;
-
-            // textBox48
-            this.textBox48.BackColor = System.Drawing.Color.White;
-            this.textBox48.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox48.Location = new System.Drawing.Point(298, 392);
-            this.textBox48.Margin = new System.Windows.Forms.Padding(6);
-            this.textBox48.Name = "textBox48";
-            this.textBox48.Size = new System.Drawing.Size(38, 28);
-            this.textBox48.TabIndex = 209;
-            this.textBox48.Text = "8";
-            this.textBox48.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // textBox50
-            this.textBox50.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox50.Location = new System.Drawing.Point(298, 344);
-            this.textBox50.Margin = new System.Windows.Forms.Padding(6);
-            this.textBox50.Name = "textBox50";
-            this.textBox50.Size = new System.Drawing.Size(38, 28);
-            this.textBox50.TabIndex = 208;
-            this.textBox50.Text = "7";
-            this.textBox50.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // textBox60
-            this.textBox60.BackColor = System.Drawing.Color.White;
-            this.textBox60.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox60.Location = new System.Drawing.Point(298, 296);
-            this.textBox60.Margin = new System.Windows.Forms.Padding(6);
-            this.textBox60.Name = "textBox60";
-            this.textBox60.Size = new System.Drawing.Size(38, 28);
-            this.textBox60.TabIndex = 207;
-            this.textBox60.Text = "6";
-            this.textBox60.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // textBox64
-            this.textBox64.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox64.Location = new System.Drawing.Point(298, 244);
-            this.textBox64.Margin = new System.Windows.Forms.Padding(6);
-            this.textBox64.Name = "textBox64";
-            this.textBox64.Size = new System.Drawing.Size(38, 28);
-            this.textBox64.TabIndex = 206;
-            this.textBox64.Text = "5";
-            this.textBox64.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // textBox34
-            this.textBox34.BackColor = System.Drawing.Color.White;
-            this.textBox34.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox34.Location = new System.Drawing.Point(298, 192);
-            this.textBox34.Margin = new System.Windows.Forms.Padding(6);
-            this.textBox34.Name = "textBox34";
-            this.textBox34.Size = new System.Drawing.Size(38, 28);
-            this.textBox34.TabIndex = 205;
-            this.textBox34.Text = "4";
-            this.textBox34.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // textBox42
-            this.textBox42.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox42.Location = new System.Drawing.Point(298, 146);
-            this.textBox42.Margin = new System.Windows.Forms.Padding(6);
-            this.textBox42.Name = "textBox42";
-            this.textBox42.Size = new System.Drawing.Size(38, 28);
-            this.textBox42.TabIndex = 204;
-            this.textBox42.Text = "3";
-            this.textBox42.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // textBox44
-            this.textBox44.BackColor = System.Drawing.Color.White;
-            this.textBox44.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox44.Location = new System.Drawing.Point(298, 98);
-            this.textBox44.Margin = new System.Windows.Forms.Padding(6);
-            this.textBox44.Name = "textBox44";
-            this.textBox44.Size = new System.Drawing.Size(38, 28);
-            this.textBox44.TabIndex = 203;
-            this.textBox44.Text = "2";
-            this.textBox44.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // textBox46
-            this.textBox46.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox46.Location = new System.Drawing.Point(298, 50);
-            this.textBox46.Margin = new System.Windows.Forms.Padding(6);
-            this.textBox46.Name = "textBox46";
-            this.textBox46.Size = new System.Drawing.Size(38, 28);
-            this.textBox46.TabIndex = 202;
-            this.textBox46.Text = "1";
-            this.textBox46.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // textBox62
-            this.textBox62.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox62.Location = new System.Drawing.Point(1059, 192);
-            this.textBox62.Margin = new System.Windows.Forms.Padding(6);
-            this.textBox62.Name = "textBox62";
-            this.textBox62.Size = new System.Drawing.Size(38, 28);
-            this.textBox62.TabIndex = 201;
-            this.textBox62.Text = "%";
-            this.textBox62.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // label114
-            this.label114.AutoSize = true;
-            this.label114.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label114.ForeColor = System.Drawing.Color.Black;
-            this.label114.Location = new System.Drawing.Point(343, 546);
-            this.label114.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.label114.Name = "label114";
-            this.label114.Size = new System.Drawing.Size(96, 28);
-            this.label114.TabIndex = 198;
-            this.label114.Text = "Ti_Vol";
-
-            // textBox52
-            this.textBox52.BackColor = System.Drawing.Color.White;
-            this.textBox52.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox52.Location = new System.Drawing.Point(294, 729);
-            this.textBox52.Margin = new System.Windows.Forms.Padding(6);
-            this.textBox52.Name = "textBox52";
-            this.textBox52.Size = new System.Drawing.Size(38, 28);
-            this.textBox52.TabIndex = 197;
-            this.textBox52.Text = "4";
-            this.textBox52.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // soh_show_text
-            this.soh_show_text.Location = new System.Drawing.Point(936, 188);
-            this.soh_show_text.Margin = new System.Windows.Forms.Padding(6);
-            this.soh_show_text.Name = "soh_show_text";
-            this.soh_show_text.Size = new System.Drawing.Size(116, 35);
-            this.soh_show_text.TabIndex = 200;
-            this.soh_show_text.Text = "0";
-            this.soh_show_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // textBox54
-            this.textBox54.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox54.Location = new System.Drawing.Point(294, 683);
-            this.textBox54.Margin = new System.Windows.Forms.Padding(6);
-            this.textBox54.Name = "textBox54";
-            this.textBox54.Size = new System.Drawing.Size(38, 28);
-            this.textBox54.TabIndex = 196;
-            this.textBox54.Text = "3";
-            this.textBox54.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // label123
-            this.label123.AutoSize = true;
-            this.label123.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label123.ForeColor = System.Drawing.Color.Black;
-            this.label123.Location = new System.Drawing.Point(813, 192);
-            this.label123.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.label123.Name = "label123";
-            this.label123.Size = new System.Drawing.Size(54, 28);
-            this.label123.TabIndex = 199;
-            this.label123.Text = "SOH";
-
-            // textBox56
-            this.textBox56.BackColor = System.Drawing.Color.White;
-            this.textBox56.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox56.Location = new System.Drawing.Point(294, 635);
-            this.textBox56.Margin = new System.Windows.Forms.Padding(6);
-            this.textBox56.Name = "textBox56";
-            this.textBox56.Size = new System.Drawing.Size(38, 28);
-            this.textBox56.TabIndex = 195;
-            this.textBox56.Text = "2";
-            this.textBox56.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // textBox58
-            this.textBox58.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox58.Location = new System.Drawing.Point(294, 587);
-            this.textBox58.Margin = new System.Windows.Forms.Padding(6);
-            this.textBox58.Name = "textBox58";
-            this.textBox58.Size = new System.Drawing.Size(38, 28);
-            this.textBox58.TabIndex = 194;
-            this.textBox58.Text = "1";
-            this.textBox58.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // ti_read_vol_text_4
-            this.ti_read_vol_text_4.BackColor = System.Drawing.Color.White;
-            this.ti_read_vol_text_4.Location = new System.Drawing.Point(344, 725);
-            this.ti_read_vol_text_4.Margin = new System.Windows.Forms.Padding(6);
-            this.ti_read_vol_text_4.Name = "ti_read_vol_text_4";
-            this.ti_read_vol_text_4.Size = new System.Drawing.Size(116, 35);
-            this.ti_read_vol_text_4.TabIndex = 193;
-            this.ti_read_vol_text_4.Text = "0";
-            this.ti_read_vol_text_4.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // ti_read_vol_text_3
-            this.ti_read_vol_text_3.Location = new System.Drawing.Point(344, 677);
-            this.ti_read_vol_text_3.Margin = new System.Windows.Forms.Padding(6);
-            this.ti_read_vol_text_3.Name = "ti_read_vol_text_3";
-            this.ti_read_vol_text_3.Size = new System.Drawing.Size(116, 35);
-            this.ti_read_vol_text_3.TabIndex = 192;
-            this.ti_read_vol_text_3.Text = "0";
-            this.ti_read_vol_text_3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // ti_read_vol_text_2
-            this.ti_read_vol_text_2.BackColor = System.Drawing.Color.White;
-            this.ti_read_vol_text_2.Location = new System.Drawing.Point(344, 629);
-            this.ti_read_vol_text_2.Margin = new System.Windows.Forms.Padding(6);
-            this.ti_read_vol_text_2.Name = "ti_read_vol_text_2";
-            this.ti_read_vol_text_2.Size = new System.Drawing.Size(116, 35);
-            this.ti_read_vol_text_2.TabIndex = 191;
-            this.ti_read_vol_text_2.Text = "0";
-            this.ti_read_vol_text_2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // ti_read_vol_text_1
-            this.ti_read_vol_text_1.Location = new System.Drawing.Point(344, 581);
-            this.ti_read_vol_text_1.Margin = new System.Windows.Forms.Padding(6);
-            this.ti_read_vol_text_1.Name = "ti_read_vol_text_1";
-            this.ti_read_vol_text_1.Size = new System.Drawing.Size(116, 35);
-            this.ti_read_vol_text_1.TabIndex = 190;
-            this.ti_read_vol_text_1.Text = "0";
-            this.ti_read_vol_text_1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // textBox40
-            this.textBox40.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox40.Location = new System.Drawing.Point(1059, 354);
-            this.textBox40.Margin = new System.Windows.Forms.Padding(6);
-            this.textBox40.Name = "textBox40";
-            this.textBox40.Size = new System.Drawing.Size(38, 28);
-            this.textBox40.TabIndex = 189;
-            this.textBox40.Text = "A";
-            this.textBox40.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // hot_current_text
-            this.hot_current_text.Location = new System.Drawing.Point(936, 348);
-            this.hot_current_text.Margin = new System.Windows.Forms.Padding(6);
-            this.hot_current_text.Name = "hot_current_text";
-            this.hot_current_text.Size = new System.Drawing.Size(116, 35);
-            this.hot_current_text.TabIndex = 188;
-            this.hot_current_text.Text = "0";
-            this.hot_current_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // hot_cur_label
-            this.hot_cur_label.AutoSize = true;
-            this.hot_cur_label.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.hot_cur_label.ForeColor = System.Drawing.Color.Black;
-            this.hot_cur_label.Location = new System.Drawing.Point(804, 352);
-            this.hot_cur_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.hot_cur_label.Name = "hot_cur_label";
-            this.hot_cur_label.Size = new System.Drawing.Size(124, 28);
-            this.hot_cur_label.TabIndex = 187;
-            this.hot_cur_label.Text = "加热电流";
-
-            // manufacture_text
-            this.manufacture_text.Location = new System.Drawing.Point(1290, 345);
-            this.manufacture_text.Margin = new System.Windows.Forms.Padding(6);
-            this.manufacture_text.Name = "manufacture_text";
-            this.manufacture_text.Size = new System.Drawing.Size(420, 35);
-            this.manufacture_text.TabIndex = 158;
-            this.manufacture_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.manufacture_text.Visible = false;
-
-            // manufacture_label
-            this.manufacture_label.AutoSize = true;
-            this.manufacture_label.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.manufacture_label.ForeColor = System.Drawing.Color.Black;
-            this.manufacture_label.Location = new System.Drawing.Point(1162, 349);
-            this.manufacture_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.manufacture_label.Name = "manufacture_label";
-            this.manufacture_label.Size = new System.Drawing.Size(96, 28);
-            this.manufacture_label.TabIndex = 157;
-            this.manufacture_label.Text = "制造商";
-            this.manufacture_label.Visible = false;
-
-            // textBox36
-            this.textBox36.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox36.Location = new System.Drawing.Point(751, 361);
-            this.textBox36.Margin = new System.Windows.Forms.Padding(6);
-            this.textBox36.Name = "textBox36";
-            this.textBox36.Size = new System.Drawing.Size(38, 28);
-            this.textBox36.TabIndex = 186;
-            this.textBox36.Text = "A";
-            this.textBox36.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // balance_current_text
-            this.balance_current_text.Location = new System.Drawing.Point(628, 355);
-            this.balance_current_text.Margin = new System.Windows.Forms.Padding(6);
-            this.balance_current_text.Name = "balance_current_text";
-            this.balance_current_text.Size = new System.Drawing.Size(116, 35);
-            this.balance_current_text.TabIndex = 185;
-            this.balance_current_text.Text = "0";
-            this.balance_current_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // balance_cur_label
-            this.balance_cur_label.AutoSize = true;
-            this.balance_cur_label.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.balance_cur_label.ForeColor = System.Drawing.Color.Black;
-            this.balance_cur_label.Location = new System.Drawing.Point(496, 359);
-            this.balance_cur_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.balance_cur_label.Name = "balance_cur_label";
-            this.balance_cur_label.Size = new System.Drawing.Size(124, 28);
-            this.balance_cur_label.TabIndex = 184;
-            this.balance_cur_label.Text = "均衡电流";
-
-            // textBox32
-            this.textBox32.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox32.Location = new System.Drawing.Point(1059, 300);
-            this.textBox32.Margin = new System.Windows.Forms.Padding(6);
-            this.textBox32.Name = "textBox32";
-            this.textBox32.Size = new System.Drawing.Size(38, 28);
-            this.textBox32.TabIndex = 183;
-            this.textBox32.Text = "mV";
-            this.textBox32.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // charger_vol_text
-            this.charger_vol_text.Location = new System.Drawing.Point(936, 294);
-            this.charger_vol_text.Margin = new System.Windows.Forms.Padding(6);
-            this.charger_vol_text.Name = "charger_vol_text";
-            this.charger_vol_text.Size = new System.Drawing.Size(116, 35);
-            this.charger_vol_text.TabIndex = 182;
-            this.charger_vol_text.Text = "0";
-            this.charger_vol_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // charger_label
-            this.charger_label.AutoSize = true;
-            this.charger_label.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.charger_label.ForeColor = System.Drawing.Color.Black;
-            this.charger_label.Location = new System.Drawing.Point(804, 298);
-            this.charger_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.charger_label.Name = "charger_label";
-            this.charger_label.Size = new System.Drawing.Size(96, 28);
-            this.charger_label.TabIndex = 181;
-            this.charger_label.Text = "充电器";
-
-            // textBox24
-            this.textBox24.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox24.Location = new System.Drawing.Point(751, 304);
-            this.textBox24.Margin = new System.Windows.Forms.Padding(6);
-            this.textBox24.Name = "textBox24";
-            this.textBox24.Size = new System.Drawing.Size(38, 28);
-            this.textBox24.TabIndex = 180;
-            this.textBox24.Text = "mV";
-            this.textBox24.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // supercapa_vol_text
-            this.supercapa_vol_text.Location = new System.Drawing.Point(628, 298);
-            this.supercapa_vol_text.Margin = new System.Windows.Forms.Padding(6);
-            this.supercapa_vol_text.Name = "supercapa_vol_text";
-            this.supercapa_vol_text.Size = new System.Drawing.Size(116, 35);
-            this.supercapa_vol_text.TabIndex = 179;
-            this.supercapa_vol_text.Text = "0";
-            this.supercapa_vol_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // surper_capa_vol_label
-            this.surper_capa_vol_label.AutoSize = true;
-            this.surper_capa_vol_label.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.surper_capa_vol_label.ForeColor = System.Drawing.Color.Black;
-            this.surper_capa_vol_label.Location = new System.Drawing.Point(496, 302);
-            this.surper_capa_vol_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.surper_capa_vol_label.Name = "surper_capa_vol_label";
-            this.surper_capa_vol_label.Size = new System.Drawing.Size(124, 28);
-            this.surper_capa_vol_label.TabIndex = 178;
-            this.surper_capa_vol_label.Text = "超级电容";
-
-            // temp_text_8
-            this.temp_text_8.BackColor = System.Drawing.Color.White;
-            this.temp_text_8.Location = new System.Drawing.Point(348, 389);
-            this.temp_text_8.Margin = new System.Windows.Forms.Padding(6);
-            this.temp_text_8.Name = "temp_text_8";
-            this.temp_text_8.Size = new System.Drawing.Size(116, 35);
-            this.temp_text_8.TabIndex = 177;
-            this.temp_text_8.Text = "0";
-            this.temp_text_8.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // temp_text_7
-            this.temp_text_7.Location = new System.Drawing.Point(348, 341);
-            this.temp_text_7.Margin = new System.Windows.Forms.Padding(6);
-            this.temp_text_7.Name = "temp_text_7";
-            this.temp_text_7.Size = new System.Drawing.Size(116, 35);
-            this.temp_text_7.TabIndex = 176;
-            this.temp_text_7.Text = "0";
-            this.temp_text_7.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // temp_text_6
-            this.temp_text_6.BackColor = System.Drawing.Color.White;
-            this.temp_text_6.Location = new System.Drawing.Point(348, 293);
-            this.temp_text_6.Margin = new System.Windows.Forms.Padding(6);
-            this.temp_text_6.Name = "temp_text_6";
-            this.temp_text_6.Size = new System.Drawing.Size(116, 35);
-            this.temp_text_6.TabIndex = 175;
-            this.temp_text_6.Text = "0";
-            this.temp_text_6.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // temp_text_5
-            this.temp_text_5.Location = new System.Drawing.Point(348, 245);
-            this.temp_text_5.Margin = new System.Windows.Forms.Padding(6);
-            this.temp_text_5.Name = "temp_text_5";
-            this.temp_text_5.Size = new System.Drawing.Size(116, 35);
-            this.temp_text_5.TabIndex = 174;
-            this.temp_text_5.Text = "0";
-            this.temp_text_5.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // textBox88
-            this.textBox88.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox88.Location = new System.Drawing.Point(746, 418);
-            this.textBox88.Margin = new System.Windows.Forms.Padding(6);
-            this.textBox88.Name = "textBox88";
-            this.textBox88.Size = new System.Drawing.Size(58, 28);
-            this.textBox88.TabIndex = 173;
-            this.textBox88.Text = "Min";
-            this.textBox88.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // label157
-            this.label157.AutoSize = true;
-            this.label157.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label157.ForeColor = System.Drawing.Color.Black;
-            this.label157.Location = new System.Drawing.Point(311, 497);
-            this.label157.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.label157.Name = "label157";
-            this.label157.Size = new System.Drawing.Size(46, 24);
-            this.label157.TabIndex = 165;
-            this.label157.Text = "FET";
-
-            // label156
-            this.label156.AutoSize = true;
-            this.label156.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label156.ForeColor = System.Drawing.Color.Black;
-            this.label156.Location = new System.Drawing.Point(311, 442);
-            this.label156.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.label156.Name = "label156";
-            this.label156.Size = new System.Drawing.Size(46, 24);
-            this.label156.TabIndex = 164;
-            this.label156.Text = "AIR";
-
-            // fet_temp_text
-            this.fet_temp_text.BackColor = System.Drawing.Color.White;
-            this.fet_temp_text.Location = new System.Drawing.Point(369, 493);
-            this.fet_temp_text.Margin = new System.Windows.Forms.Padding(6);
-            this.fet_temp_text.Name = "fet_temp_text";
-            this.fet_temp_text.Size = new System.Drawing.Size(93, 35);
-            this.fet_temp_text.TabIndex = 163;
-            this.fet_temp_text.Text = "0";
-            this.fet_temp_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // air_temp_text
-            this.air_temp_text.Location = new System.Drawing.Point(369, 439);
-            this.air_temp_text.Margin = new System.Windows.Forms.Padding(6);
-            this.air_temp_text.Name = "air_temp_text";
-            this.air_temp_text.Size = new System.Drawing.Size(93, 35);
-            this.air_temp_text.TabIndex = 162;
-            this.air_temp_text.Text = "0";
-            this.air_temp_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // sn_number_text
-            this.sn_number_text.Location = new System.Drawing.Point(1290, 293);
-            this.sn_number_text.Margin = new System.Windows.Forms.Padding(6);
-            this.sn_number_text.Name = "sn_number_text";
-            this.sn_number_text.Size = new System.Drawing.Size(420, 35);
-            this.sn_number_text.TabIndex = 117;
-            this.sn_number_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // sn_label
-            this.sn_label.AutoSize = true;
-            this.sn_label.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.sn_label.ForeColor = System.Drawing.Color.Black;
-            this.sn_label.Location = new System.Drawing.Point(1162, 299);
-            this.sn_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.sn_label.Name = "sn_label";
-            this.sn_label.Size = new System.Drawing.Size(82, 28);
-            this.sn_label.TabIndex = 116;
-            this.sn_label.Text = "SN 码";
-
-            // ch_interval_time_min_text
-            this.ch_interval_time_min_text.Location = new System.Drawing.Point(628, 412);
-            this.ch_interval_time_min_text.Margin = new System.Windows.Forms.Padding(6);
-            this.ch_interval_time_min_text.Name = "ch_interval_time_min_text";
-            this.ch_interval_time_min_text.Size = new System.Drawing.Size(114, 35);
-            this.ch_interval_time_min_text.TabIndex = 169;
-            this.ch_interval_time_min_text.Text = "0";
-            this.ch_interval_time_min_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // protect_cnt_groupBox
-            this.protect_cnt_groupBox.Controls.Add(this.reset_count);
-            this.protect_cnt_groupBox.Controls.Add(this.rest_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.enter_ship_count);
-            this.protect_cnt_groupBox.Controls.Add(this.ship_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.open_wire_count);
-            this.protect_cnt_groupBox.Controls.Add(this.open_wire_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.dsg_preoc_count_text);
-            this.protect_cnt_groupBox.Controls.Add(this.chg_air_ut_count_text);
-            this.protect_cnt_groupBox.Controls.Add(this.chg_air_ut_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.chg_air_ot_count_text);
-            this.protect_cnt_groupBox.Controls.Add(this.chg_air_ot_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.dis_air_ut_count_text);
-            this.protect_cnt_groupBox.Controls.Add(this.dsg_air_ut_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.pre_dsg_oc_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.short_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.sc_count_text);
-            this.protect_cnt_groupBox.Controls.Add(this.chg_ot_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.chg_ot_count_text);
-            this.protect_cnt_groupBox.Controls.Add(this.chg_oc_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.dis_air_ot_count_text);
-            this.protect_cnt_groupBox.Controls.Add(this.chg_oc_count_text);
-            this.protect_cnt_groupBox.Controls.Add(this.chg_ut_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.chg_ut_count_text);
-            this.protect_cnt_groupBox.Controls.Add(this.dsg_oc_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.dsg_air_ot_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.dsg_oc_count_text);
-            this.protect_cnt_groupBox.Controls.Add(this.dsg_ot_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.dsg_ot_count_text);
-            this.protect_cnt_groupBox.Controls.Add(this.cell_ov_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.dis_fet_ot_count_text);
-            this.protect_cnt_groupBox.Controls.Add(this.cell_ov_count_text);
-            this.protect_cnt_groupBox.Controls.Add(this.dsg_ut_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.pack_uv_count_text);
-            this.protect_cnt_groupBox.Controls.Add(this.dsg_ut_count_text);
-            this.protect_cnt_groupBox.Controls.Add(this.cell_uv_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.cell_uv_count_text);
-            this.protect_cnt_groupBox.Controls.Add(this.pack_ov_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.fet_ot_cnt_label);
-            this.protect_cnt_groupBox.Controls.Add(this.pack_ov_count_text);
-            this.protect_cnt_groupBox.Controls.Add(this.pack_uv_cnt_label);
-            this.protect_cnt_groupBox.Location = new System.Drawing.Point(1262, 472);
-            this.protect_cnt_groupBox.Margin = new System.Windows.Forms.Padding(6);
-            this.protect_cnt_groupBox.Name = "protect_cnt_groupBox";
-            this.protect_cnt_groupBox.Padding = new System.Windows.Forms.Padding(6);
-            this.protect_cnt_groupBox.Size = new System.Drawing.Size(458, 566);
-            this.protect_cnt_groupBox.TabIndex = 161;
-            this.protect_cnt_groupBox.TabStop = false;
-            this.protect_cnt_groupBox.Text = "保护次数";
-
-            // reset_count
-            this.reset_count.Enabled = false;
-            this.reset_count.Location = new System.Drawing.Point(378, 470);
-            this.reset_count.Margin = new System.Windows.Forms.Padding(6);
-            this.reset_count.Name = "reset_count";
-            this.reset_count.Size = new System.Drawing.Size(70, 35);
-            this.reset_count.TabIndex = 179;
-            this.reset_count.Text = "0";
-            this.reset_count.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // rest_cnt_label
-            this.rest_cnt_label.AutoSize = true;
-            this.rest_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.rest_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.rest_cnt_label.Location = new System.Drawing.Point(252, 476);
-            this.rest_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.rest_cnt_label.Name = "rest_cnt_label";
-            this.rest_cnt_label.Size = new System.Drawing.Size(106, 24);
-            this.rest_cnt_label.TabIndex = 178;
-            this.rest_cnt_label.Text = "进入复位";
-
-            // enter_ship_count
-            this.enter_ship_count.Enabled = false;
-            this.enter_ship_count.Location = new System.Drawing.Point(378, 422);
-            this.enter_ship_count.Margin = new System.Windows.Forms.Padding(6);
-            this.enter_ship_count.Name = "enter_ship_count";
-            this.enter_ship_count.Size = new System.Drawing.Size(70, 35);
-            this.enter_ship_count.TabIndex = 177;
-            this.enter_ship_count.Text = "0";
-            this.enter_ship_count.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // ship_cnt_label
-            this.ship_cnt_label.AutoSize = true;
-            this.ship_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.ship_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.ship_cnt_label.Location = new System.Drawing.Point(252, 428);
-            this.ship_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.ship_cnt_label.Name = "ship_cnt_label";
-            this.ship_cnt_label.Size = new System.Drawing.Size(106, 24);
-            this.ship_cnt_label.TabIndex = 176;
-            this.ship_cnt_label.Text = "进入SHIP";
-
-            // open_wire_count
-            this.open_wire_count.Enabled = false;
-            this.open_wire_count.Location = new System.Drawing.Point(378, 370);
-            this.open_wire_count.Margin = new System.Windows.Forms.Padding(6);
-            this.open_wire_count.Name = "open_wire_count";
-            this.open_wire_count.Size = new System.Drawing.Size(70, 35);
-            this.open_wire_count.TabIndex = 175;
-            this.open_wire_count.Text = "0";
-            this.open_wire_count.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // open_wire_cnt_label
-            this.open_wire_cnt_label.AutoSize = true;
-            this.open_wire_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.open_wire_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.open_wire_cnt_label.Location = new System.Drawing.Point(252, 376);
-            this.open_wire_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.open_wire_cnt_label.Name = "open_wire_cnt_label";
-            this.open_wire_cnt_label.Size = new System.Drawing.Size(106, 24);
-            this.open_wire_cnt_label.TabIndex = 174;
-            this.open_wire_cnt_label.Text = "断线保护";
-
-            // dsg_preoc_count_text
-            this.dsg_preoc_count_text.Enabled = false;
-            this.dsg_preoc_count_text.Location = new System.Drawing.Point(378, 322);
-            this.dsg_preoc_count_text.Margin = new System.Windows.Forms.Padding(6);
-            this.dsg_preoc_count_text.Name = "dsg_preoc_count_text";
-            this.dsg_preoc_count_text.Size = new System.Drawing.Size(70, 35);
-            this.dsg_preoc_count_text.TabIndex = 173;
-            this.dsg_preoc_count_text.Text = "0";
-            this.dsg_preoc_count_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // chg_air_ut_count_text
-            this.chg_air_ut_count_text.Enabled = false;
-            this.chg_air_ut_count_text.Location = new System.Drawing.Point(164, 466);
-            this.chg_air_ut_count_text.Margin = new System.Windows.Forms.Padding(6);
-            this.chg_air_ut_count_text.Name = "chg_air_ut_count_text";
-            this.chg_air_ut_count_text.Size = new System.Drawing.Size(72, 35);
-            this.chg_air_ut_count_text.TabIndex = 172;
-            this.chg_air_ut_count_text.Text = "0";
-            this.chg_air_ut_count_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // chg_air_ut_cnt_label
-            this.chg_air_ut_cnt_label.AutoSize = true;
-            this.chg_air_ut_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.chg_air_ut_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.chg_air_ut_cnt_label.Location = new System.Drawing.Point(12, 474);
-            this.chg_air_ut_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.chg_air_ut_cnt_label.Name = "chg_air_ut_cnt_label";
-            this.chg_air_ut_cnt_label.Size = new System.Drawing.Size(154, 24);
-            this.chg_air_ut_cnt_label.TabIndex = 171;
-            this.chg_air_ut_cnt_label.Text = "充电空气低温";
-
-            // chg_air_ot_count_text
-            this.chg_air_ot_count_text.Enabled = false;
-            this.chg_air_ot_count_text.Location = new System.Drawing.Point(164, 418);
-            this.chg_air_ot_count_text.Margin = new System.Windows.Forms.Padding(6);
-            this.chg_air_ot_count_text.Name = "chg_air_ot_count_text";
-            this.chg_air_ot_count_text.Size = new System.Drawing.Size(72, 35);
-            this.chg_air_ot_count_text.TabIndex = 170;
-            this.chg_air_ot_count_text.Text = "0";
-            this.chg_air_ot_count_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // chg_air_ot_cnt_label
-            this.chg_air_ot_cnt_label.AutoSize = true;
-            this.chg_air_ot_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.chg_air_ot_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.chg_air_ot_cnt_label.Location = new System.Drawing.Point(12, 426);
-            this.chg_air_ot_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.chg_air_ot_cnt_label.Name = "chg_air_ot_cnt_label";
-            this.chg_air_ot_cnt_label.Size = new System.Drawing.Size(154, 24);
-            this.chg_air_ot_cnt_label.TabIndex = 169;
-            this.chg_air_ot_cnt_label.Text = "充电空气过温";
-
-            // dis_air_ut_count_text
-            this.dis_air_ut_count_text.Enabled = false;
-            this.dis_air_ut_count_text.Location = new System.Drawing.Point(164, 368);
-            this.dis_air_ut_count_text.Margin = new System.Windows.Forms.Padding(6);
-            this.dis_air_ut_count_text.Name = "dis_air_ut_count_text";
-            this.dis_air_ut_count_text.Size = new System.Drawing.Size(72, 35);
-            this.dis_air_ut_count_text.TabIndex = 168;
-            this.dis_air_ut_count_text.Text = "0";
-            this.dis_air_ut_count_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // dsg_air_ut_cnt_label
-            this.dsg_air_ut_cnt_label.AutoSize = true;
-            this.dsg_air_ut_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.dsg_air_ut_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.dsg_air_ut_cnt_label.Location = new System.Drawing.Point(12, 376);
-            this.dsg_air_ut_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.dsg_air_ut_cnt_label.Name = "dsg_air_ut_cnt_label";
-            this.dsg_air_ut_cnt_label.Size = new System.Drawing.Size(154, 24);
-            this.dsg_air_ut_cnt_label.TabIndex = 167;
-            this.dsg_air_ut_cnt_label.Text = "放电空气低温";
-
-            // pre_dsg_oc_cnt_label
-            this.pre_dsg_oc_cnt_label.AutoSize = true;
-            this.pre_dsg_oc_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.pre_dsg_oc_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.pre_dsg_oc_cnt_label.Location = new System.Drawing.Point(250, 328);
-            this.pre_dsg_oc_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.pre_dsg_oc_cnt_label.Name = "pre_dsg_oc_cnt_label";
-            this.pre_dsg_oc_cnt_label.Size = new System.Drawing.Size(130, 24);
-            this.pre_dsg_oc_cnt_label.TabIndex = 166;
-            this.pre_dsg_oc_cnt_label.Text = "预放电过流";
-
-            // short_cnt_label
-            this.short_cnt_label.AutoSize = true;
-            this.short_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.short_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.short_cnt_label.Location = new System.Drawing.Point(8, 38);
-            this.short_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.short_cnt_label.Name = "short_cnt_label";
-            this.short_cnt_label.Size = new System.Drawing.Size(106, 24);
-            this.short_cnt_label.TabIndex = 129;
-            this.short_cnt_label.Text = "短路次数";
-
-            // sc_count_text
-            this.sc_count_text.Enabled = false;
-            this.sc_count_text.Location = new System.Drawing.Point(118, 32);
-            this.sc_count_text.Margin = new System.Windows.Forms.Padding(6);
-            this.sc_count_text.Name = "sc_count_text";
-            this.sc_count_text.Size = new System.Drawing.Size(82, 35);
-            this.sc_count_text.TabIndex = 130;
-            this.sc_count_text.Text = "0";
-            this.sc_count_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.sc_count_text.TextChanged += new System.EventHandler(this.textBox69_TextChanged);
-
-            // chg_ot_cnt_label
-            this.chg_ot_cnt_label.AutoSize = true;
-            this.chg_ot_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.chg_ot_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.chg_ot_cnt_label.Location = new System.Drawing.Point(214, 182);
-            this.chg_ot_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.chg_ot_cnt_label.Name = "chg_ot_cnt_label";
-            this.chg_ot_cnt_label.Size = new System.Drawing.Size(106, 24);
-            this.chg_ot_cnt_label.TabIndex = 139;
-            this.chg_ot_cnt_label.Text = "充电高温";
-
-            // chg_ot_count_text
-            this.chg_ot_count_text.Enabled = false;
-            this.chg_ot_count_text.Location = new System.Drawing.Point(324, 172);
-            this.chg_ot_count_text.Margin = new System.Windows.Forms.Padding(6);
-            this.chg_ot_count_text.Name = "chg_ot_count_text";
-            this.chg_ot_count_text.Size = new System.Drawing.Size(82, 35);
-            this.chg_ot_count_text.TabIndex = 140;
-            this.chg_ot_count_text.Text = "0";
-            this.chg_ot_count_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // chg_oc_cnt_label
-            this.chg_oc_cnt_label.AutoSize = true;
-            this.chg_oc_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.chg_oc_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.chg_oc_cnt_label.Location = new System.Drawing.Point(8, 84);
-            this.chg_oc_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.chg_oc_cnt_label.Name = "chg_oc_cnt_label";
-            this.chg_oc_cnt_label.Size = new System.Drawing.Size(106, 24);
-            this.chg_oc_cnt_label.TabIndex = 131;
-            this.chg_oc_cnt_label.Text = "充电过流";
-
-            // dis_air_ot_count_text
-            this.dis_air_ot_count_text.Enabled = false;
-            this.dis_air_ot_count_text.Location = new System.Drawing.Point(164, 320);
-            this.dis_air_ot_count_text.Margin = new System.Windows.Forms.Padding(6);
-            this.dis_air_ot_count_text.Name = "dis_air_ot_count_text";
-            this.dis_air_ot_count_text.Size = new System.Drawing.Size(72, 35);
-            this.dis_air_ot_count_text.TabIndex = 160;
-            this.dis_air_ot_count_text.Text = "0";
-            this.dis_air_ot_count_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // chg_oc_count_text
-            this.chg_oc_count_text.Enabled = false;
-            this.chg_oc_count_text.Location = new System.Drawing.Point(118, 78);
-            this.chg_oc_count_text.Margin = new System.Windows.Forms.Padding(6);
-            this.chg_oc_count_text.Name = "chg_oc_count_text";
-            this.chg_oc_count_text.Size = new System.Drawing.Size(82, 35);
-            this.chg_oc_count_text.TabIndex = 132;
-            this.chg_oc_count_text.Text = "0";
-            this.chg_oc_count_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // chg_ut_cnt_label
-            this.chg_ut_cnt_label.AutoSize = true;
-            this.chg_ut_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.chg_ut_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.chg_ut_cnt_label.Location = new System.Drawing.Point(214, 232);
-            this.chg_ut_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.chg_ut_cnt_label.Name = "chg_ut_cnt_label";
-            this.chg_ut_cnt_label.Size = new System.Drawing.Size(106, 24);
-            this.chg_ut_cnt_label.TabIndex = 141;
-            this.chg_ut_cnt_label.Text = "充电低温";
-
-            // chg_ut_count_text
-            this.chg_ut_count_text.Enabled = false;
-            this.chg_ut_count_text.Location = new System.Drawing.Point(324, 222);
-            this.chg_ut_count_text.Margin = new System.Windows.Forms.Padding(6);
-            this.chg_ut_count_text.Name = "chg_ut_count_text";
-            this.chg_ut_count_text.Size = new System.Drawing.Size(82, 35);
-            this.chg_ut_count_text.TabIndex = 142;
-            this.chg_ut_count_text.Text = "0";
-            this.chg_ut_count_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // dsg_oc_cnt_label
-            this.dsg_oc_cnt_label.AutoSize = true;
-            this.dsg_oc_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.dsg_oc_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.dsg_oc_cnt_label.Location = new System.Drawing.Point(8, 130);
-            this.dsg_oc_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.dsg_oc_cnt_label.Name = "dsg_oc_cnt_label";
-            this.dsg_oc_cnt_label.Size = new System.Drawing.Size(106, 24);
-            this.dsg_oc_cnt_label.TabIndex = 133;
-            this.dsg_oc_cnt_label.Text = "放电过流";
-
-            // dsg_air_ot_cnt_label
-            this.dsg_air_ot_cnt_label.AutoSize = true;
-            this.dsg_air_ot_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.dsg_air_ot_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.dsg_air_ot_cnt_label.Location = new System.Drawing.Point(12, 328);
-            this.dsg_air_ot_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.dsg_air_ot_cnt_label.Name = "dsg_air_ot_cnt_label";
-            this.dsg_air_ot_cnt_label.Size = new System.Drawing.Size(154, 24);
-            this.dsg_air_ot_cnt_label.TabIndex = 159;
-            this.dsg_air_ot_cnt_label.Text = "放电空气过温";
-
-            // dsg_oc_count_text
-            this.dsg_oc_count_text.Enabled = false;
-            this.dsg_oc_count_text.Location = new System.Drawing.Point(118, 124);
-            this.dsg_oc_count_text.Margin = new System.Windows.Forms.Padding(6);
-            this.dsg_oc_count_text.Name = "dsg_oc_count_text";
-            this.dsg_oc_count_text.Size = new System.Drawing.Size(82, 35);
-            this.dsg_oc_count_text.TabIndex = 134;
-            this.dsg_oc_count_text.Text = "0";
-            this.dsg_oc_count_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // dsg_ot_cnt_label
-            this.dsg_ot_cnt_label.AutoSize = true;
-            this.dsg_ot_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.dsg_ot_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.dsg_ot_cnt_label.Location = new System.Drawing.Point(12, 276);
-            this.dsg_ot_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.dsg_ot_cnt_label.Name = "dsg_ot_cnt_label";
-            this.dsg_ot_cnt_label.Size = new System.Drawing.Size(106, 24);
-            this.dsg_ot_cnt_label.TabIndex = 143;
-            this.dsg_ot_cnt_label.Text = "放电高温";
-
-            // dsg_ot_count_text
-            this.dsg_ot_count_text.Enabled = false;
-            this.dsg_ot_count_text.Location = new System.Drawing.Point(118, 272);
-            this.dsg_ot_count_text.Margin = new System.Windows.Forms.Padding(6);
-            this.dsg_ot_count_text.Name = "dsg_ot_count_text";
-            this.dsg_ot_count_text.Size = new System.Drawing.Size(82, 35);
-            this.dsg_ot_count_text.TabIndex = 144;
-            this.dsg_ot_count_text.Text = "0";
-            this.dsg_ot_count_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // cell_ov_cnt_label
-            this.cell_ov_cnt_label.AutoSize = true;
-            this.cell_ov_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.cell_ov_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.cell_ov_cnt_label.Location = new System.Drawing.Point(8, 182);
-            this.cell_ov_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.cell_ov_cnt_label.Name = "cell_ov_cnt_label";
-            this.cell_ov_cnt_label.Size = new System.Drawing.Size(106, 24);
-            this.cell_ov_cnt_label.TabIndex = 135;
-            this.cell_ov_cnt_label.Text = "单体过充";
-
-            // dis_fet_ot_count_text
-            this.dis_fet_ot_count_text.Enabled = false;
-            this.dis_fet_ot_count_text.Location = new System.Drawing.Point(322, 124);
-            this.dis_fet_ot_count_text.Margin = new System.Windows.Forms.Padding(6);
-            this.dis_fet_ot_count_text.Name = "dis_fet_ot_count_text";
-            this.dis_fet_ot_count_text.Size = new System.Drawing.Size(82, 35);
-            this.dis_fet_ot_count_text.TabIndex = 152;
-            this.dis_fet_ot_count_text.Text = "0";
-            this.dis_fet_ot_count_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // cell_ov_count_text
-            this.cell_ov_count_text.Enabled = false;
-            this.cell_ov_count_text.Location = new System.Drawing.Point(118, 172);
-            this.cell_ov_count_text.Margin = new System.Windows.Forms.Padding(6);
-            this.cell_ov_count_text.Name = "cell_ov_count_text";
-            this.cell_ov_count_text.Size = new System.Drawing.Size(82, 35);
-            this.cell_ov_count_text.TabIndex = 136;
-            this.cell_ov_count_text.Text = "0";
-            this.cell_ov_count_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // dsg_ut_cnt_label
-            this.dsg_ut_cnt_label.AutoSize = true;
-            this.dsg_ut_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.dsg_ut_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.dsg_ut_cnt_label.Location = new System.Drawing.Point(216, 278);
-            this.dsg_ut_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.dsg_ut_cnt_label.Name = "dsg_ut_cnt_label";
-            this.dsg_ut_cnt_label.Size = new System.Drawing.Size(106, 24);
-            this.dsg_ut_cnt_label.TabIndex = 145;
-            this.dsg_ut_cnt_label.Text = "放电低温";
-
-            // pack_uv_count_text
-            this.pack_uv_count_text.Enabled = false;
-            this.pack_uv_count_text.Location = new System.Drawing.Point(320, 32);
-            this.pack_uv_count_text.Margin = new System.Windows.Forms.Padding(6);
-            this.pack_uv_count_text.Name = "pack_uv_count_text";
-            this.pack_uv_count_text.Size = new System.Drawing.Size(82, 35);
-            this.pack_uv_count_text.TabIndex = 150;
-            this.pack_uv_count_text.Text = "0";
-            this.pack_uv_count_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // dsg_ut_count_text
-            this.dsg_ut_count_text.Enabled = false;
-            this.dsg_ut_count_text.Location = new System.Drawing.Point(324, 272);
-            this.dsg_ut_count_text.Margin = new System.Windows.Forms.Padding(6);
-            this.dsg_ut_count_text.Name = "dsg_ut_count_text";
-            this.dsg_ut_count_text.Size = new System.Drawing.Size(82, 35);
-            this.dsg_ut_count_text.TabIndex = 146;
-            this.dsg_ut_count_text.Text = "0";
-            this.dsg_ut_count_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // cell_uv_cnt_label
-            this.cell_uv_cnt_label.AutoSize = true;
-            this.cell_uv_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.cell_uv_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.cell_uv_cnt_label.Location = new System.Drawing.Point(8, 232);
-            this.cell_uv_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.cell_uv_cnt_label.Name = "cell_uv_cnt_label";
-            this.cell_uv_cnt_label.Size = new System.Drawing.Size(106, 24);
-            this.cell_uv_cnt_label.TabIndex = 137;
-            this.cell_uv_cnt_label.Text = "单体过放";
-
-            // cell_uv_count_text
-            this.cell_uv_count_text.Enabled = false;
-            this.cell_uv_count_text.Location = new System.Drawing.Point(118, 224);
-            this.cell_uv_count_text.Margin = new System.Windows.Forms.Padding(6);
-            this.cell_uv_count_text.Name = "cell_uv_count_text";
-            this.cell_uv_count_text.Size = new System.Drawing.Size(82, 35);
-            this.cell_uv_count_text.TabIndex = 138;
-            this.cell_uv_count_text.Text = "0";
-            this.cell_uv_count_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // pack_ov_cnt_label
-            this.pack_ov_cnt_label.AutoSize = true;
-            this.pack_ov_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.pack_ov_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.pack_ov_cnt_label.Location = new System.Drawing.Point(214, 84);
-            this.pack_ov_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.pack_ov_cnt_label.Name = "pack_ov_cnt_label";
-            this.pack_ov_cnt_label.Size = new System.Drawing.Size(106, 24);
-            this.pack_ov_cnt_label.TabIndex = 147;
-            this.pack_ov_cnt_label.Text = "整组过充";
-
-            // fet_ot_cnt_label
-            this.fet_ot_cnt_label.AutoSize = true;
-            this.fet_ot_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.fet_ot_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.fet_ot_cnt_label.Location = new System.Drawing.Point(216, 136);
-            this.fet_ot_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.fet_ot_cnt_label.Name = "fet_ot_cnt_label";
-            this.fet_ot_cnt_label.Size = new System.Drawing.Size(94, 24);
-            this.fet_ot_cnt_label.TabIndex = 151;
-            this.fet_ot_cnt_label.Text = "FET过温";
-
-            // pack_ov_count_text
-            this.pack_ov_count_text.Enabled = false;
-            this.pack_ov_count_text.Location = new System.Drawing.Point(320, 78);
-            this.pack_ov_count_text.Margin = new System.Windows.Forms.Padding(6);
-            this.pack_ov_count_text.Name = "pack_ov_count_text";
-            this.pack_ov_count_text.Size = new System.Drawing.Size(82, 35);
-            this.pack_ov_count_text.TabIndex = 148;
-            this.pack_ov_count_text.Text = "0";
-            this.pack_ov_count_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // pack_uv_cnt_label
-            this.pack_uv_cnt_label.AutoSize = true;
-            this.pack_uv_cnt_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.pack_uv_cnt_label.ForeColor = System.Drawing.Color.Black;
-            this.pack_uv_cnt_label.Location = new System.Drawing.Point(214, 38);
-            this.pack_uv_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.pack_uv_cnt_label.Name = "pack_uv_cnt_label";
-            this.pack_uv_cnt_label.Size = new System.Drawing.Size(106, 24);
-            this.pack_uv_cnt_label.TabIndex = 149;
-            this.pack_uv_cnt_label.Text = "整组过放";
-
-            // chg_interval_label
-            this.chg_interval_label.AutoSize = true;
-            this.chg_interval_label.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.chg_interval_label.ForeColor = System.Drawing.Color.Black;
-            this.chg_interval_label.Location = new System.Drawing.Point(496, 415);
-            this.chg_interval_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.chg_interval_label.Name = "chg_interval_label";
-            this.chg_interval_label.Size = new System.Drawing.Size(124, 28);
-            this.chg_interval_label.TabIndex = 168;
-            this.chg_interval_label.Text = "充电间隔";
-
-            // label80
-            this.label80.AutoSize = true;
-            this.label80.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label80.ForeColor = System.Drawing.Color.Black;
-            this.label80.Location = new System.Drawing.Point(1576, 410);
-            this.label80.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.label80.Name = "label80";
-            this.label80.Size = new System.Drawing.Size(26, 28);
-            this.label80.TabIndex = 154;
-            this.label80.Text = "-";
-
-            // label79
-            this.label79.AutoSize = true;
-            this.label79.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label79.ForeColor = System.Drawing.Color.Black;
-            this.label79.Location = new System.Drawing.Point(1470, 410);
-            this.label79.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.label79.Name = "label79";
-            this.label79.Size = new System.Drawing.Size(26, 28);
-            this.label79.TabIndex = 153;
-            this.label79.Text = "-";
-
-            // pictureBox8
-            this.pictureBox8.BackColor = System.Drawing.Color.Silver;
-            this.pictureBox8.Location = new System.Drawing.Point(1130, 2);
-            this.pictureBox8.Margin = new System.Windows.Forms.Padding(6);
-            this.pictureBox8.Name = "pictureBox8";
-            this.pictureBox8.Size = new System.Drawing.Size(2, 454);
-            this.pictureBox8.TabIndex = 128;
-            this.pictureBox8.TabStop = false;
-
-            // pictureBox7
-            this.pictureBox7.BackColor = System.Drawing.Color.Silver;
-            this.pictureBox7.Location = new System.Drawing.Point(1134, 266);
-            this.pictureBox7.Margin = new System.Windows.Forms.Padding(6);
-            this.pictureBox7.Name = "pictureBox7";
-            this.pictureBox7.Size = new System.Drawing.Size(596, 2);
-            this.pictureBox7.TabIndex = 127;
-            this.pictureBox7.TabStop = false;
-
-            // dis_mos_open_text
-            this.dis_mos_open_text.Font = new System.Drawing.Font("宋体", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.dis_mos_open_text.ForeColor = System.Drawing.Color.Blue;
-            this.dis_mos_open_text.Location = new System.Drawing.Point(1604, 29);
-            this.dis_mos_open_text.Margin = new System.Windows.Forms.Padding(6);
-            this.dis_mos_open_text.Name = "dis_mos_open_text";
-            this.dis_mos_open_text.Size = new System.Drawing.Size(72, 51);
-            this.dis_mos_open_text.TabIndex = 126;
-            this.dis_mos_open_text.Text = "ON";
-            this.dis_mos_open_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.dis_mos_open_text.Visible = false;
-
-            // ch_mos_close_text
-            this.ch_mos_close_text.Font = new System.Drawing.Font("宋体", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.ch_mos_close_text.ForeColor = System.Drawing.Color.Red;
-            this.ch_mos_close_text.Location = new System.Drawing.Point(1328, 30);
-            this.ch_mos_close_text.Margin = new System.Windows.Forms.Padding(6);
-            this.ch_mos_close_text.Name = "ch_mos_close_text";
-            this.ch_mos_close_text.Size = new System.Drawing.Size(78, 51);
-            this.ch_mos_close_text.TabIndex = 125;
-            this.ch_mos_close_text.Text = "OFF";
-            this.ch_mos_close_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // No_low_text
-            this.No_low_text.ForeColor = System.Drawing.Color.Blue;
-            this.No_low_text.Location = new System.Drawing.Point(1034, 80);
-            this.No_low_text.Margin = new System.Windows.Forms.Padding(6);
-            this.No_low_text.Name = "No_low_text";
-            this.No_low_text.Size = new System.Drawing.Size(34, 35);
-            this.No_low_text.TabIndex = 124;
-            this.No_low_text.Text = "0";
-            this.No_low_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // No_high_text
-            this.No_high_text.ForeColor = System.Drawing.Color.Blue;
-            this.No_high_text.Location = new System.Drawing.Point(1034, 26);
-            this.No_high_text.Margin = new System.Windows.Forms.Padding(6);
-            this.No_high_text.Name = "No_high_text";
-            this.No_high_text.Size = new System.Drawing.Size(34, 35);
-            this.No_high_text.TabIndex = 123;
-            this.No_high_text.Text = "0";
-            this.No_high_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-
-            // pictureBox4
-            this.pictureBox4.BackColor = System.Drawing.Color.Red;
-            this.pictureBox4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pictureBox4.Location = new System.Drawing.Point(1700, 122);
-            this.pictureBox4.Margin = new System.Windows.Forms.Padding(6);
-            this.pictureBox4.Name = "pictureBox4";
-            this.pictureBox4.Size = new System.Drawing.Size(20, 96);
-            this.pictureBox4.TabIndex = 122;
-            this.pictureBox4.TabStop = false;
-
-            // soc_picture_show
-            this.soc_picture_show.BackColor = System.Drawing.Color.Lime;
-            this.soc_picture_show.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.soc_picture_show.Location = new System.Drawing.Point(1300, 96);
-            this.soc_picture_show.Margin = new System.Windows.Forms.Padding(6);
-            this.soc_picture_show.Name = "soc_picture_show";
-            this.soc_picture_show.Size = new System.Drawing.Size(52, 158);
-            this.soc_picture_show.TabIndex = 121;
-            this.soc_picture_show.TabStop = false;
-
-            // soc_picture_black
-            this.soc_picture_black.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.soc_picture_black.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.soc_picture_black.Location = new System.Drawing.Point(1300, 96);
-            this.soc_picture_black.Margin = new System.Windows.Forms.Padding(6);
-            this.soc_picture_black.Name = "soc_picture_black";
-            this.soc_picture_black.Size = new System.Drawing.Size(398, 158);
-            this.soc_picture_black.TabIndex = 120;
-            this.soc_picture_black.TabStop = false;
-
-            // alarm_groupBox
-            this.alarm_groupBox.Controls.Add(this.b_FetOtAlarm_label);
-            this.alarm_groupBox.Controls.Add(this.b_ImbalanceAlarm_label);
-            this.alarm_groupBox.Controls.Add(this.b_LowBattAlarm_label);
-            this.alarm_groupBox.Controls.Add(this.b_DsgAirUtAlarm_label);
-            this.alarm_groupBox.Controls.Add(this.b_DsgAirOtAlarm_label);
-            this.alarm_groupBox.Controls.Add(this.b_ChgAirUtAlarm_label);
-            this.alarm_groupBox.Controls.Add(this.b_ChgAirOtAlarm_label);
-            this.alarm_groupBox.Controls.Add(this.b_DsgUtAlarm_label);
-            this.alarm_groupBox.Controls.Add(this.b_DsgOtAlarm_label);
-            this.alarm_groupBox.Controls.Add(this.b_ChgUtAlarm_label);
-            this.alarm_groupBox.Controls.Add(this.b_ChgOtAlarm_label);
-            this.alarm_groupBox.Controls.Add(this.b_PackUVAlarm_label);
-            this.alarm_groupBox.Controls.Add(this.b_PackOVAlarm_label);
-            this.alarm_groupBox.Controls.Add(this.b_CellUVAlarm_label);
-            this.alarm_groupBox.Controls.Add(this.b_CellOVAlarm_label);
-            this.alarm_groupBox.Location = new System.Drawing.Point(900, 472);
-            this.alarm_groupBox.Margin = new System.Windows.Forms.Padding(6);
-            this.alarm_groupBox.Name = "alarm_groupBox";
-            this.alarm_groupBox.Padding = new System.Windows.Forms.Padding(6);
-            this.alarm_groupBox.Size = new System.Drawing.Size(350, 418);
-            this.alarm_groupBox.TabIndex = 119;
-            this.alarm_groupBox.TabStop = false;
-            this.alarm_groupBox.Text = "告警状态";
-
-            // b_FetOtAlarm_label
-            this.b_FetOtAlarm_label.AutoSize = true;
-            this.b_FetOtAlarm_label.Enabled = false;
-            this.b_FetOtAlarm_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.b_FetOtAlarm_label.ForeColor = System.Drawing.Color.Red;
-            this.b_FetOtAlarm_label.Location = new System.Drawing.Point(174, 270);
-            this.b_FetOtAlarm_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.b_FetOtAlarm_label.Name = "b_FetOtAlarm_label";
-            this.b_FetOtAlarm_label.Size = new System.Drawing.Size(94, 24);
-            this.b_FetOtAlarm_label.TabIndex = 126;
-            this.b_FetOtAlarm_label.Text = "FET高温";
-
-            // b_ImbalanceAlarm_label
-            this.b_ImbalanceAlarm_label.AutoSize = true;
-            this.b_ImbalanceAlarm_label.Enabled = false;
-            this.b_ImbalanceAlarm_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.b_ImbalanceAlarm_label.ForeColor = System.Drawing.Color.Red;
-            this.b_ImbalanceAlarm_label.Location = new System.Drawing.Point(174, 306);
-            this.b_ImbalanceAlarm_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.b_ImbalanceAlarm_label.Name = "b_ImbalanceAlarm_label";
-            this.b_ImbalanceAlarm_label.Size = new System.Drawing.Size(130, 24);
-            this.b_ImbalanceAlarm_label.TabIndex = 125;
-            this.b_ImbalanceAlarm_label.Text = "电池压差大";
-
-            // b_LowBattAlarm_label
-            this.b_LowBattAlarm_label.AutoSize = true;
-            this.b_LowBattAlarm_label.Enabled = false;
-            this.b_LowBattAlarm_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.b_LowBattAlarm_label.ForeColor = System.Drawing.Color.Red;
-            this.b_LowBattAlarm_label.Location = new System.Drawing.Point(174, 224);
-            this.b_LowBattAlarm_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.b_LowBattAlarm_label.Name = "b_LowBattAlarm_label";
-            this.b_LowBattAlarm_label.Size = new System.Drawing.Size(118, 24);
-            this.b_LowBattAlarm_label.TabIndex = 124;
-            this.b_LowBattAlarm_label.Text = "soc低告警";
-
-            // b_DsgAirUtAlarm_label
-            this.b_DsgAirUtAlarm_label.AutoSize = true;
-            this.b_DsgAirUtAlarm_label.Enabled = false;
-            this.b_DsgAirUtAlarm_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.b_DsgAirUtAlarm_label.ForeColor = System.Drawing.Color.Red;
-            this.b_DsgAirUtAlarm_label.Location = new System.Drawing.Point(174, 178);
-            this.b_DsgAirUtAlarm_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.b_DsgAirUtAlarm_label.Name = "b_DsgAirUtAlarm_label";
-            this.b_DsgAirUtAlarm_label.Size = new System.Drawing.Size(154, 24);
-            this.b_DsgAirUtAlarm_label.TabIndex = 123;
-            this.b_DsgAirUtAlarm_label.Text = "放电空气低温";
-
-            // b_DsgAirOtAlarm_label
-            this.b_DsgAirOtAlarm_label.AutoSize = true;
-            this.b_DsgAirOtAlarm_label.Enabled = false;
-            this.b_DsgAirOtAlarm_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.b_DsgAirOtAlarm_label.ForeColor = System.Drawing.Color.Red;
-            this.b_DsgAirOtAlarm_label.Location = new System.Drawing.Point(174, 130);
-            this.b_DsgAirOtAlarm_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.b_DsgAirOtAlarm_label.Name = "b_DsgAirOtAlarm_label";
-            this.b_DsgAirOtAlarm_label.Size = new System.Drawing.Size(154, 24);
-            this.b_DsgAirOtAlarm_label.TabIndex = 122;
-            this.b_DsgAirOtAlarm_label.Text = "放电空气过温";
-
-            // b_ChgAirUtAlarm_label
-            this.b_ChgAirUtAlarm_label.AutoSize = true;
-            this.b_ChgAirUtAlarm_label.Enabled = false;
-            this.b_ChgAirUtAlarm_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.b_ChgAirUtAlarm_label.ForeColor = System.Drawing.Color.Red;
-            this.b_ChgAirUtAlarm_label.Location = new System.Drawing.Point(174, 84);
-            this.b_ChgAirUtAlarm_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.b_ChgAirUtAlarm_label.Name = "b_ChgAirUtAlarm_label";
-            this.b_ChgAirUtAlarm_label.Size = new System.Drawing.Size(154, 24);
-            this.b_ChgAirUtAlarm_label.TabIndex = 121;
-            this.b_ChgAirUtAlarm_label.Text = "充电空气低温";
-
-            // b_ChgAirOtAlarm_label
-            this.b_ChgAirOtAlarm_label.AutoSize = true;
-            this.b_ChgAirOtAlarm_label.Enabled = false;
-            this.b_ChgAirOtAlarm_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.b_ChgAirOtAlarm_label.ForeColor = System.Drawing.Color.Red;
-            this.b_ChgAirOtAlarm_label.Location = new System.Drawing.Point(174, 40);
-            this.b_ChgAirOtAlarm_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.b_ChgAirOtAlarm_label.Name = "b_ChgAirOtAlarm_label";
-            this.b_ChgAirOtAlarm_label.Size = new System.Drawing.Size(154, 24);
-            this.b_ChgAirOtAlarm_label.TabIndex = 120;
-            this.b_ChgAirOtAlarm_label.Text = "充电空气过温";
-
-            // b_DsgUtAlarm_label
-            this.b_DsgUtAlarm_label.AutoSize = true;
-            this.b_DsgUtAlarm_label.Enabled = false;
-            this.b_DsgUtAlarm_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.b_DsgUtAlarm_label.ForeColor = System.Drawing.Color.Red;
-            this.b_DsgUtAlarm_label.Location = new System.Drawing.Point(42, 360);
-            this.b_DsgUtAlarm_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.b_DsgUtAlarm_label.Name = "b_DsgUtAlarm_label";
-            this.b_DsgUtAlarm_label.Size = new System.Drawing.Size(106, 24);
-            this.b_DsgUtAlarm_label.TabIndex = 119;
-            this.b_DsgUtAlarm_label.Text = "放电低温";
-
-            // b_DsgOtAlarm_label
-            this.b_DsgOtAlarm_label.AutoSize = true;
-            this.b_DsgOtAlarm_label.Enabled = false;
-            this.b_DsgOtAlarm_label.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.b_DsgOtAlarm_label.ForeColor = System.Drawing.Color.Red;
-            this.b_DsgOtAlarm_label.Location = new System.Drawing.Point(42, 312);
-            this.b_DsgOtAlarm_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
-            this.b_DsgOtAlarm_label.Name = "b_DsgOtAlarm_label";
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.ListViewItem listViewItem1 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem2 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem3 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem4 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem5 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem6 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem7 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem8 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem9 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem10 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem11 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem12 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem13 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem14 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem15 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem16 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem17 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem18 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem19 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem20 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem21 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem22 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem23 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem24 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem25 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem26 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem27 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem28 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem29 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem30 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem31 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            System.Windows.Forms.ListViewItem listViewItem32 = new System.Windows.Forms.ListViewItem(new string[] {
+            "",
+            "",
+            ""}, -1);
+            this.btnOpenComm = new System.Windows.Forms.Button();
+            this.btnOpenFile = new System.Windows.Forms.Button();
+            this.btnUpdate = new System.Windows.Forms.Button();
+            this.cboPortName = new System.Windows.Forms.ComboBox();
+            this.progressBar1 = new System.Windows.Forms.ProgressBar();
+            this.serialPort1 = new System.IO.Ports.SerialPort(this.components);
+            this.lblFilePath = new System.Windows.Forms.Label();
+            this.lblUpdateText = new System.Windows.Forms.Label();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.Rest_button = new System.Windows.Forms.Button();
+            this.pass_label = new System.Windows.Forms.Label();
+            this.passtextBox = new System.Windows.Forms.TextBox();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.bat_info = new System.Windows.Forms.TabPage();
+            this.control_set = new System.Windows.Forms.TabPage();
+            this.calibration = new System.Windows.Forms.TabPage();
+            this.updata = new System.Windows.Forms.TabPage();
+            this.Read_Eeprom_button = new System.Windows.Forms.Button();
+            this.History_record = new System.Windows.Forms.TabPage();
+            this.start_stop_button = new System.Windows.Forms.Button();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.vol_label = new System.Windows.Forms.Label();
+            this.read_vol_text_1 = new System.Windows.Forms.TextBox();
+            this.No_text_1 = new System.Windows.Forms.TextBox();
+            this.No_label = new System.Windows.Forms.Label();
+            this.No_text_5 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_5 = new System.Windows.Forms.TextBox();
+            this.No_text_4 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_4 = new System.Windows.Forms.TextBox();
+            this.No_text_3 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_3 = new System.Windows.Forms.TextBox();
+            this.No_text_2 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_2 = new System.Windows.Forms.TextBox();
+            this.No_text_15 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_15 = new System.Windows.Forms.TextBox();
+            this.No_text_14 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_14 = new System.Windows.Forms.TextBox();
+            this.No_text_13 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_13 = new System.Windows.Forms.TextBox();
+            this.No_text_12 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_12 = new System.Windows.Forms.TextBox();
+            this.No_text_11 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_11 = new System.Windows.Forms.TextBox();
+            this.No_text_10 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_10 = new System.Windows.Forms.TextBox();
+            this.No_text_9 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_9 = new System.Windows.Forms.TextBox();
+            this.No_text_8 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_8 = new System.Windows.Forms.TextBox();
+            this.No_text_7 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_7 = new System.Windows.Forms.TextBox();
+            this.No_text_6 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_6 = new System.Windows.Forms.TextBox();
+            this.No_text_20 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_20 = new System.Windows.Forms.TextBox();
+            this.No_text_19 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_19 = new System.Windows.Forms.TextBox();
+            this.No_text_18 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_18 = new System.Windows.Forms.TextBox();
+            this.No_text_17 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_17 = new System.Windows.Forms.TextBox();
+            this.No_text_16 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_16 = new System.Windows.Forms.TextBox();
+            this.Balance_label = new System.Windows.Forms.Label();
+            this.balance_text_20 = new System.Windows.Forms.TextBox();
+            this.balance_text_19 = new System.Windows.Forms.TextBox();
+            this.balance_text_18 = new System.Windows.Forms.TextBox();
+            this.balance_text_17 = new System.Windows.Forms.TextBox();
+            this.balance_text_16 = new System.Windows.Forms.TextBox();
+            this.balance_text_15 = new System.Windows.Forms.TextBox();
+            this.balance_text_14 = new System.Windows.Forms.TextBox();
+            this.balance_text_13 = new System.Windows.Forms.TextBox();
+            this.balance_text_12 = new System.Windows.Forms.TextBox();
+            this.balance_text_11 = new System.Windows.Forms.TextBox();
+            this.balance_text_10 = new System.Windows.Forms.TextBox();
+            this.balance_text_9 = new System.Windows.Forms.TextBox();
+            this.balance_text_8 = new System.Windows.Forms.TextBox();
+            this.balance_text_7 = new System.Windows.Forms.TextBox();
+            this.balance_text_6 = new System.Windows.Forms.TextBox();
+            this.balance_text_5 = new System.Windows.Forms.TextBox();
+            this.balance_text_4 = new System.Windows.Forms.TextBox();
+            this.balance_text_3 = new System.Windows.Forms.TextBox();
+            this.balance_text_2 = new System.Windows.Forms.TextBox();
+            this.balance_text_1 = new System.Windows.Forms.TextBox();
+            this.temp_text_4 = new System.Windows.Forms.TextBox();
+            this.temp_text_3 = new System.Windows.Forms.TextBox();
+            this.temp_text_2 = new System.Windows.Forms.TextBox();
+            this.temp_text_1 = new System.Windows.Forms.TextBox();
+            this.temp_label = new System.Windows.Forms.Label();
+            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.pictureBox3 = new System.Windows.Forms.PictureBox();
+            this.cycle_text = new System.Windows.Forms.TextBox();
+            this.cycle_label = new System.Windows.Forms.Label();
+            this.textBox9 = new System.Windows.Forms.TextBox();
+            this.fcc_text = new System.Windows.Forms.TextBox();
+            this.fcc_label = new System.Windows.Forms.Label();
+            this.textBox7 = new System.Windows.Forms.TextBox();
+            this.remain_soc_text = new System.Windows.Forms.TextBox();
+            this.rm_label = new System.Windows.Forms.Label();
+            this.textBox5 = new System.Windows.Forms.TextBox();
+            this.advance_vol_text = new System.Windows.Forms.TextBox();
+            this.advance_vol_label = new System.Windows.Forms.Label();
+            this.textBox3 = new System.Windows.Forms.TextBox();
+            this.pack_current_text = new System.Windows.Forms.TextBox();
+            this.pack_cur_label = new System.Windows.Forms.Label();
+            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.pack_vol_text = new System.Windows.Forms.TextBox();
+            this.pack_vol_label = new System.Windows.Forms.Label();
+            this.textBox13 = new System.Windows.Forms.TextBox();
+            this.different_text = new System.Windows.Forms.TextBox();
+            this.diffrence_vol_label = new System.Windows.Forms.Label();
+            this.textBox15 = new System.Windows.Forms.TextBox();
+            this.low_vol_text = new System.Windows.Forms.TextBox();
+            this.low_vol_label = new System.Windows.Forms.Label();
+            this.textBox17 = new System.Windows.Forms.TextBox();
+            this.high_vol_text = new System.Windows.Forms.TextBox();
+            this.high_vol_label = new System.Windows.Forms.Label();
+            this.soft_version_text = new System.Windows.Forms.TextBox();
+            this.soft_version_label = new System.Windows.Forms.Label();
+            this.day_text = new System.Windows.Forms.TextBox();
+            this.month_text = new System.Windows.Forms.TextBox();
+            this.year_text = new System.Windows.Forms.TextBox();
+            this.product_date_label = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.soc_show_text = new System.Windows.Forms.TextBox();
+            this.soc_label = new System.Windows.Forms.Label();
+            this.dis_mos_label = new System.Windows.Forms.Label();
+            this.ch_mos_label = new System.Windows.Forms.Label();
+            this.ch_mos_open_text = new System.Windows.Forms.TextBox();
+            this.dis_mos_close_text = new System.Windows.Forms.TextBox();
+            this.sn_number_text = new System.Windows.Forms.TextBox();
+            this.sn_label = new System.Windows.Forms.Label();
+            this.alarm_groupBox = new System.Windows.Forms.GroupBox();
+            this.pro_groupBox = new System.Windows.Forms.GroupBox();
+            this.b_dsg_air_under_temp_label = new System.Windows.Forms.Label();
+            this.b_dsg_air_over_temp_label = new System.Windows.Forms.Label();
+            this.b_chg_air_under_temp_label = new System.Windows.Forms.Label();
+            this.b_chg_air_over_temp_label = new System.Windows.Forms.Label();
+            this.b_fet_over_temp_label = new System.Windows.Forms.Label();
+            this.b_im_balance_label = new System.Windows.Forms.Label();
+            this.b_open_wire_label = new System.Windows.Forms.Label();
+            this.b_afe_err_label = new System.Windows.Forms.Label();
+            this.b_preoc_err_label = new System.Windows.Forms.Label();
+            this.b_short_circuit_label = new System.Windows.Forms.Label();
+            this.b_dsg_over_current_label = new System.Windows.Forms.Label();
+            this.b_chg_over_current_label = new System.Windows.Forms.Label();
+            this.b_dsg_under_temp_label = new System.Windows.Forms.Label();
+            this.b_dsg_over_temp_label = new System.Windows.Forms.Label();
+            this.b_chg_under_temp_label = new System.Windows.Forms.Label();
+            this.b_chg_over_temp_label = new System.Windows.Forms.Label();
+            this.b_pack_under_vol_label = new System.Windows.Forms.Label();
+            this.b_pack_over_vol_label = new System.Windows.Forms.Label();
+            this.b_cell_under_vol_label = new System.Windows.Forms.Label();
+            this.b_cell_over_vol_label = new System.Windows.Forms.Label();
+            this.b_FetOtAlarm_label = new System.Windows.Forms.Label();
+            this.b_ImbalanceAlarm_label = new System.Windows.Forms.Label();
+            this.b_LowBattAlarm_label = new System.Windows.Forms.Label();
+            this.b_DsgAirUtAlarm_label = new System.Windows.Forms.Label();
+            this.b_DsgAirOtAlarm_label = new System.Windows.Forms.Label();
+            this.b_ChgAirUtAlarm_label = new System.Windows.Forms.Label();
+            this.b_ChgAirOtAlarm_label = new System.Windows.Forms.Label();
+            this.b_DsgUtAlarm_label = new System.Windows.Forms.Label();
+            this.b_DsgOtAlarm_label = new System.Windows.Forms.Label();
+            this.b_ChgUtAlarm_label = new System.Windows.Forms.Label();
+            this.b_ChgOtAlarm_label = new System.Windows.Forms.Label();
+            this.b_PackUVAlarm_label = new System.Windows.Forms.Label();
+            this.b_PackOVAlarm_label = new System.Windows.Forms.Label();
+            this.b_CellUVAlarm_label = new System.Windows.Forms.Label();
+            this.b_CellOVAlarm_label = new System.Windows.Forms.Label();
+            this.soc_picture_show = new System.Windows.Forms.PictureBox();
+            this.soc_picture_black = new System.Windows.Forms.PictureBox();
+            this.soc_show_timer = new System.Windows.Forms.Timer(this.components);
+            this.pictureBox4 = new System.Windows.Forms.PictureBox();
+            this.Time_view_text = new System.Windows.Forms.TextBox();
+            this.No_low_text = new System.Windows.Forms.TextBox();
+            this.No_high_text = new System.Windows.Forms.TextBox();
+            this.run_red_picture = new System.Windows.Forms.PictureBox();
+            this.run_green_picture = new System.Windows.Forms.PictureBox();
+            this.send_timer = new System.Windows.Forms.Timer(this.components);
+            this.ch_mos_close_text = new System.Windows.Forms.TextBox();
+            this.dis_mos_open_text = new System.Windows.Forms.TextBox();
+            this.Input_Eeprom_button = new System.Windows.Forms.Button();
+            this.Output_Eeprom_button = new System.Windows.Forms.Button();
+            this.Write_Eeprom_button = new System.Windows.Forms.Button();
+            this.Eeprom_progressBar = new System.Windows.Forms.ProgressBar();
+            this.pictureBox5 = new System.Windows.Forms.PictureBox();
+            this.pictureBox6 = new System.Windows.Forms.PictureBox();
+            this.textBox10 = new System.Windows.Forms.TextBox();
+            this.cell_ov_delay_text = new System.Windows.Forms.TextBox();
+            this.label39 = new System.Windows.Forms.Label();
+            this.textBox6 = new System.Windows.Forms.TextBox();
+            this.cell_ovR_vol_text = new System.Windows.Forms.TextBox();
+            this.label38 = new System.Windows.Forms.Label();
+            this.textBox4 = new System.Windows.Forms.TextBox();
+            this.cell_ov_vol_text = new System.Windows.Forms.TextBox();
+            this.label19 = new System.Windows.Forms.Label();
+            this.textBox45 = new System.Windows.Forms.TextBox();
+            this.dsg_oc_delay_text = new System.Windows.Forms.TextBox();
+            this.label55 = new System.Windows.Forms.Label();
+            this.textBox47 = new System.Windows.Forms.TextBox();
+            this.dsg_ocR_delay_text = new System.Windows.Forms.TextBox();
+            this.label56 = new System.Windows.Forms.Label();
+            this.textBox49 = new System.Windows.Forms.TextBox();
+            this.dsg_oc_cur_text = new System.Windows.Forms.TextBox();
+            this.label57 = new System.Windows.Forms.Label();
+            this.textBox51 = new System.Windows.Forms.TextBox();
+            this.chg_oc_delay_text = new System.Windows.Forms.TextBox();
+            this.label58 = new System.Windows.Forms.Label();
+            this.textBox53 = new System.Windows.Forms.TextBox();
+            this.chg_ocR_delay_text = new System.Windows.Forms.TextBox();
+            this.label59 = new System.Windows.Forms.Label();
+            this.textBox55 = new System.Windows.Forms.TextBox();
+            this.chg_oc_cur_text = new System.Windows.Forms.TextBox();
+            this.label60 = new System.Windows.Forms.Label();
+            this.textBox57 = new System.Windows.Forms.TextBox();
+            this.dsg_ut_delay_text = new System.Windows.Forms.TextBox();
+            this.label61 = new System.Windows.Forms.Label();
+            this.textBox59 = new System.Windows.Forms.TextBox();
+            this.dsg_utR_temp_text = new System.Windows.Forms.TextBox();
+            this.label62 = new System.Windows.Forms.Label();
+            this.textBox61 = new System.Windows.Forms.TextBox();
+            this.dsg_ut_temp_text = new System.Windows.Forms.TextBox();
+            this.label63 = new System.Windows.Forms.Label();
+            this.textBox63 = new System.Windows.Forms.TextBox();
+            this.dsg_ot_delay_text = new System.Windows.Forms.TextBox();
+            this.label64 = new System.Windows.Forms.Label();
+            this.textBox65 = new System.Windows.Forms.TextBox();
+            this.dsg_otR_temp_text = new System.Windows.Forms.TextBox();
+            this.label65 = new System.Windows.Forms.Label();
+            this.textBox67 = new System.Windows.Forms.TextBox();
+            this.dsg_ot_temp_text = new System.Windows.Forms.TextBox();
+            this.label66 = new System.Windows.Forms.Label();
+            this.textBox27 = new System.Windows.Forms.TextBox();
+            this.chg_ut_delay_text = new System.Windows.Forms.TextBox();
+            this.label46 = new System.Windows.Forms.Label();
+            this.textBox29 = new System.Windows.Forms.TextBox();
+            this.chg_utR_temp_text = new System.Windows.Forms.TextBox();
+            this.label47 = new System.Windows.Forms.Label();
+            this.textBox31 = new System.Windows.Forms.TextBox();
+            this.chg_ut_temp_text = new System.Windows.Forms.TextBox();
+            this.label48 = new System.Windows.Forms.Label();
+            this.textBox33 = new System.Windows.Forms.TextBox();
+            this.chg_ot_delay_text = new System.Windows.Forms.TextBox();
+            this.label49 = new System.Windows.Forms.Label();
+            this.textBox35 = new System.Windows.Forms.TextBox();
+            this.chg_otR_temp_text = new System.Windows.Forms.TextBox();
+            this.label50 = new System.Windows.Forms.Label();
+            this.textBox37 = new System.Windows.Forms.TextBox();
+            this.chg_ot_temp_text = new System.Windows.Forms.TextBox();
+            this.label51 = new System.Windows.Forms.Label();
+            this.textBox39 = new System.Windows.Forms.TextBox();
+            this.pack_uv_delay_text = new System.Windows.Forms.TextBox();
+            this.label52 = new System.Windows.Forms.Label();
+            this.textBox41 = new System.Windows.Forms.TextBox();
+            this.pack_uvR_vol_text = new System.Windows.Forms.TextBox();
+            this.label53 = new System.Windows.Forms.Label();
+            this.textBox43 = new System.Windows.Forms.TextBox();
+            this.pack_uv_vol_text = new System.Windows.Forms.TextBox();
+            this.label54 = new System.Windows.Forms.Label();
+            this.textBox21 = new System.Windows.Forms.TextBox();
+            this.pack_ov_delay_text = new System.Windows.Forms.TextBox();
+            this.label43 = new System.Windows.Forms.Label();
+            this.textBox23 = new System.Windows.Forms.TextBox();
+            this.pack_ovR_vol_text = new System.Windows.Forms.TextBox();
+            this.label44 = new System.Windows.Forms.Label();
+            this.textBox25 = new System.Windows.Forms.TextBox();
+            this.pack_ov_vol_text = new System.Windows.Forms.TextBox();
+            this.label45 = new System.Windows.Forms.Label();
+            this.textBox12 = new System.Windows.Forms.TextBox();
+            this.cell_uv_delay_text = new System.Windows.Forms.TextBox();
+            this.label40 = new System.Windows.Forms.Label();
+            this.textBox16 = new System.Windows.Forms.TextBox();
+            this.cell_uvR_vol_text = new System.Windows.Forms.TextBox();
+            this.label41 = new System.Windows.Forms.Label();
+            this.textBox19 = new System.Windows.Forms.TextBox();
+            this.cell_uv_vol_text = new System.Windows.Forms.TextBox();
+            this.label42 = new System.Windows.Forms.Label();
+            this.pictureBox8 = new System.Windows.Forms.PictureBox();
+            this.pictureBox7 = new System.Windows.Forms.PictureBox();
+            this.dis_fet_ot_count_text = new System.Windows.Forms.TextBox();
+            this.fet_ot_cnt_label = new System.Windows.Forms.Label();
+            this.pack_uv_count_text = new System.Windows.Forms.TextBox();
+            this.pack_uv_cnt_label = new System.Windows.Forms.Label();
+            this.pack_ov_count_text = new System.Windows.Forms.TextBox();
+            this.pack_ov_cnt_label = new System.Windows.Forms.Label();
+            this.dsg_ut_count_text = new System.Windows.Forms.TextBox();
+            this.dsg_ut_cnt_label = new System.Windows.Forms.Label();
+            this.dsg_ot_count_text = new System.Windows.Forms.TextBox();
+            this.dsg_ot_cnt_label = new System.Windows.Forms.Label();
+            this.chg_ut_count_text = new System.Windows.Forms.TextBox();
+            this.chg_ut_cnt_label = new System.Windows.Forms.Label();
+            this.chg_ot_count_text = new System.Windows.Forms.TextBox();
+            this.chg_ot_cnt_label = new System.Windows.Forms.Label();
+            this.cell_uv_count_text = new System.Windows.Forms.TextBox();
+            this.cell_uv_cnt_label = new System.Windows.Forms.Label();
+            this.cell_ov_count_text = new System.Windows.Forms.TextBox();
+            this.cell_ov_cnt_label = new System.Windows.Forms.Label();
+            this.dsg_oc_count_text = new System.Windows.Forms.TextBox();
+            this.dsg_oc_cnt_label = new System.Windows.Forms.Label();
+            this.chg_oc_count_text = new System.Windows.Forms.TextBox();
+            this.chg_oc_cnt_label = new System.Windows.Forms.Label();
+            this.sc_count_text = new System.Windows.Forms.TextBox();
+            this.short_cnt_label = new System.Windows.Forms.Label();
+            this.devicename_text = new System.Windows.Forms.TextBox();
+            this.label81 = new System.Windows.Forms.Label();
+            this.label80 = new System.Windows.Forms.Label();
+            this.label79 = new System.Windows.Forms.Label();
+            this.manufacture_text = new System.Windows.Forms.TextBox();
+            this.manufacture_label = new System.Windows.Forms.Label();
+            this.dis_air_ot_count_text = new System.Windows.Forms.TextBox();
+            this.dsg_air_ot_cnt_label = new System.Windows.Forms.Label();
+            this.protect_cnt_groupBox = new System.Windows.Forms.GroupBox();
+            this.gprs_singnal_text = new System.Windows.Forms.TextBox();
+            this.label84 = new System.Windows.Forms.Label();
+            this.b_gprs_uart_normal_label = new System.Windows.Forms.Label();
+            this.b_gprs_locat_normal_label = new System.Windows.Forms.Label();
+            this.b_gprs_lose_sim_label = new System.Windows.Forms.Label();
+            this.b_gprs_net_normal_label = new System.Windows.Forms.Label();
+            this.textBox85 = new System.Windows.Forms.TextBox();
+            this.textBox88 = new System.Windows.Forms.TextBox();
+            this.ch_interval_time_hour_text = new System.Windows.Forms.TextBox();
+            this.label90 = new System.Windows.Forms.Label();
+            this.textBox87 = new System.Windows.Forms.TextBox();
+            this.ch_interval_time_min_text = new System.Windows.Forms.TextBox();
+            this.chg_interval_label = new System.Windows.Forms.Label();
+            this.b_ntc4_en_check = new System.Windows.Forms.CheckBox();
+            this.b_ntc3_en_check = new System.Windows.Forms.CheckBox();
+            this.b_ntc2_en_check = new System.Windows.Forms.CheckBox();
+            this.b_ntc1_en_check = new System.Windows.Forms.CheckBox();
+            this.b_idle_bal_check = new System.Windows.Forms.CheckBox();
+            this.b_hot_en_check = new System.Windows.Forms.CheckBox();
+            this.b_ocrl_en_check = new System.Windows.Forms.CheckBox();
+            this.b_led_en_check = new System.Windows.Forms.CheckBox();
+            this.b_open_wire_en_check = new System.Windows.Forms.CheckBox();
+            this.b_balance_en_check = new System.Windows.Forms.CheckBox();
+            this.b_load_en_check = new System.Windows.Forms.CheckBox();
+            this.pictureBox10 = new System.Windows.Forms.PictureBox();
+            this.b_ch_bal_en_check = new System.Windows.Forms.CheckBox();
+            this.pictureBox11 = new System.Windows.Forms.PictureBox();
+            this.pictureBox12 = new System.Windows.Forms.PictureBox();
+            this.textBox92 = new System.Windows.Forms.TextBox();
+            this.bal_start_different_text = new System.Windows.Forms.TextBox();
+            this.label92 = new System.Windows.Forms.Label();
+            this.textBox90 = new System.Windows.Forms.TextBox();
+            this.bal_start_vol_text = new System.Windows.Forms.TextBox();
+            this.label91 = new System.Windows.Forms.Label();
+            this.textBox94 = new System.Windows.Forms.TextBox();
+            this.ship_enter_vol_text = new System.Windows.Forms.TextBox();
+            this.label93 = new System.Windows.Forms.Label();
+            this.textBox96 = new System.Windows.Forms.TextBox();
+            this.ImbalAlarm_text = new System.Windows.Forms.TextBox();
+            this.label94 = new System.Windows.Forms.Label();
+            this.textBox102 = new System.Windows.Forms.TextBox();
+            this.dsg_air_otR_temp_text = new System.Windows.Forms.TextBox();
+            this.label97 = new System.Windows.Forms.Label();
+            this.textBox104 = new System.Windows.Forms.TextBox();
+            this.dsg_air_ot_temp_text = new System.Windows.Forms.TextBox();
+            this.label98 = new System.Windows.Forms.Label();
+            this.textBox100 = new System.Windows.Forms.TextBox();
+            this.fet_otR_temp_text = new System.Windows.Forms.TextBox();
+            this.label96 = new System.Windows.Forms.Label();
+            this.textBox98 = new System.Windows.Forms.TextBox();
+            this.fet_ot_temp_text = new System.Windows.Forms.TextBox();
+            this.label95 = new System.Windows.Forms.Label();
+            this.textBox108 = new System.Windows.Forms.TextBox();
+            this.dsg_air_ot_delay_text = new System.Windows.Forms.TextBox();
+            this.label100 = new System.Windows.Forms.Label();
+            this.textBox106 = new System.Windows.Forms.TextBox();
+            this.fet_ot_delay_text = new System.Windows.Forms.TextBox();
+            this.label99 = new System.Windows.Forms.Label();
+            this.textBox110 = new System.Windows.Forms.TextBox();
+            this.precharge_vol_text = new System.Windows.Forms.TextBox();
+            this.label101 = new System.Windows.Forms.Label();
+            this.textBox114 = new System.Windows.Forms.TextBox();
+            this.charge_end_cur_text = new System.Windows.Forms.TextBox();
+            this.label103 = new System.Windows.Forms.Label();
+            this.textBox116 = new System.Windows.Forms.TextBox();
+            this.cv_voltage_text = new System.Windows.Forms.TextBox();
+            this.label104 = new System.Windows.Forms.Label();
+            this.textBox118 = new System.Windows.Forms.TextBox();
+            this.led_disp_time_text = new System.Windows.Forms.TextBox();
+            this.label105 = new System.Windows.Forms.Label();
+            this.textBox120 = new System.Windows.Forms.TextBox();
+            this.SleepTime_text = new System.Windows.Forms.TextBox();
+            this.label106 = new System.Windows.Forms.Label();
+            this.Eeprom_version_set_H_text = new System.Windows.Forms.TextBox();
+            this.label108 = new System.Windows.Forms.Label();
+            this.fet_ctrl_time_text = new System.Windows.Forms.TextBox();
+            this.label107 = new System.Windows.Forms.Label();
+            this.textBox132 = new System.Windows.Forms.TextBox();
+            this.full_charge_vol_text = new System.Windows.Forms.TextBox();
+            this.label113 = new System.Windows.Forms.Label();
+            this.textBox130 = new System.Windows.Forms.TextBox();
+            this.cycle_capacity_text = new System.Windows.Forms.TextBox();
+            this.label112 = new System.Windows.Forms.Label();
+            this.textBox128 = new System.Windows.Forms.TextBox();
+            this.full_charge_capacity_text = new System.Windows.Forms.TextBox();
+            this.label111 = new System.Windows.Forms.Label();
+            this.textBox126 = new System.Windows.Forms.TextBox();
+            this.design_capacity_mAh_text = new System.Windows.Forms.TextBox();
+            this.label110 = new System.Windows.Forms.Label();
+            this.textBox122 = new System.Windows.Forms.TextBox();
+            this.design_voltage_text = new System.Windows.Forms.TextBox();
+            this.label109 = new System.Windows.Forms.Label();
+            this.textBox141 = new System.Windows.Forms.TextBox();
+            this.battery_low_text = new System.Windows.Forms.TextBox();
+            this.label120 = new System.Windows.Forms.Label();
+            this.edv_20_text = new System.Windows.Forms.TextBox();
+            this.label118 = new System.Windows.Forms.Label();
+            this.edv_40_text = new System.Windows.Forms.TextBox();
+            this.label119 = new System.Windows.Forms.Label();
+            this.edv_60_text = new System.Windows.Forms.TextBox();
+            this.label117 = new System.Windows.Forms.Label();
+            this.edv_80_text = new System.Windows.Forms.TextBox();
+            this.label116 = new System.Windows.Forms.Label();
+            this.self_dis_rate_text = new System.Windows.Forms.TextBox();
+            this.label115 = new System.Windows.Forms.Label();
+            this.edv0_text = new System.Windows.Forms.TextBox();
+            this.label121 = new System.Windows.Forms.Label();
+            this.edv2_text = new System.Windows.Forms.TextBox();
+            this.label122 = new System.Windows.Forms.Label();
+            this.pictureBox13 = new System.Windows.Forms.PictureBox();
+            this.textBox146 = new System.Windows.Forms.TextBox();
+            this.textBox147 = new System.Windows.Forms.TextBox();
+            this.pictureBox14 = new System.Windows.Forms.PictureBox();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.label140 = new System.Windows.Forms.Label();
+            this.label141 = new System.Windows.Forms.Label();
+            this.day_set_text = new System.Windows.Forms.TextBox();
+            this.month_set_text = new System.Windows.Forms.TextBox();
+            this.year_set_text = new System.Windows.Forms.TextBox();
+            this.label142 = new System.Windows.Forms.Label();
+            this.sn_number_set_text = new System.Windows.Forms.TextBox();
+            this.label139 = new System.Windows.Forms.Label();
+            this.devicename_set_text = new System.Windows.Forms.TextBox();
+            this.label138 = new System.Windows.Forms.Label();
+            this.manufacture_set_text = new System.Windows.Forms.TextBox();
+            this.label137 = new System.Windows.Forms.Label();
+            this.serialnumber_text = new System.Windows.Forms.TextBox();
+            this.label136 = new System.Windows.Forms.Label();
+            this.cycle_count_text = new System.Windows.Forms.TextBox();
+            this.label135 = new System.Windows.Forms.Label();
+            this.label134 = new System.Windows.Forms.Label();
+            this.textBox155 = new System.Windows.Forms.TextBox();
+            this.SenseResistor_text = new System.Windows.Forms.TextBox();
+            this.label130 = new System.Windows.Forms.Label();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.textBox154 = new System.Windows.Forms.TextBox();
+            this.label129 = new System.Windows.Forms.Label();
+            this.textBox160 = new System.Windows.Forms.TextBox();
+            this.label132 = new System.Windows.Forms.Label();
+            this.HardWare_CellDelay2_comboBox = new System.Windows.Forms.ComboBox();
+            this.textBox161 = new System.Windows.Forms.TextBox();
+            this.label133 = new System.Windows.Forms.Label();
+            this.HardWare_CellDelay1_comboBox = new System.Windows.Forms.ComboBox();
+            this.textBox158 = new System.Windows.Forms.TextBox();
+            this.Hardware_CellUvp_text = new System.Windows.Forms.TextBox();
+            this.label131 = new System.Windows.Forms.Label();
+            this.textBox152 = new System.Windows.Forms.TextBox();
+            this.Hardware_CellOvp_text = new System.Windows.Forms.TextBox();
+            this.label128 = new System.Windows.Forms.Label();
+            this.textBox151 = new System.Windows.Forms.TextBox();
+            this.label127 = new System.Windows.Forms.Label();
+            this.short_cur_delay_comboBox = new System.Windows.Forms.ComboBox();
+            this.textBox150 = new System.Windows.Forms.TextBox();
+            this.textBox149 = new System.Windows.Forms.TextBox();
+            this.textBox148 = new System.Windows.Forms.TextBox();
+            this.label126 = new System.Windows.Forms.Label();
+            this.dis_cur2_delay_comboBox = new System.Windows.Forms.ComboBox();
+            this.label125 = new System.Windows.Forms.Label();
+            this.short_cur_comboBox = new System.Windows.Forms.ComboBox();
+            this.label124 = new System.Windows.Forms.Label();
+            this.dis_cur2_comboBox = new System.Windows.Forms.ComboBox();
+            this.cur_double_check = new System.Windows.Forms.CheckBox();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.textBox182 = new System.Windows.Forms.TextBox();
+            this.offset_vol_10_read_text = new System.Windows.Forms.TextBox();
+            this.textBox184 = new System.Windows.Forms.TextBox();
+            this.offset_vol_9_read_text = new System.Windows.Forms.TextBox();
+            this.textBox186 = new System.Windows.Forms.TextBox();
+            this.textBox188 = new System.Windows.Forms.TextBox();
+            this.offset_vol_7_read_text = new System.Windows.Forms.TextBox();
+            this.textBox190 = new System.Windows.Forms.TextBox();
+            this.textBox192 = new System.Windows.Forms.TextBox();
+            this.offset_vol_5_read_text = new System.Windows.Forms.TextBox();
+            this.textBox194 = new System.Windows.Forms.TextBox();
+            this.textBox196 = new System.Windows.Forms.TextBox();
+            this.offset_vol_3_read_text = new System.Windows.Forms.TextBox();
+            this.textBox198 = new System.Windows.Forms.TextBox();
+            this.textBox200 = new System.Windows.Forms.TextBox();
+            this.offset_vol_1_read_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_10_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_9_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_8_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_7_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_6_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_5_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_4_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_3_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_2_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_1_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_20_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_19_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_18_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_17_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_16_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_15_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_14_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_13_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_12_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_11_write_text = new System.Windows.Forms.TextBox();
+            this.textBox222 = new System.Windows.Forms.TextBox();
+            this.offset_vol_20_read_text = new System.Windows.Forms.TextBox();
+            this.textBox224 = new System.Windows.Forms.TextBox();
+            this.offset_vol_19_read_text = new System.Windows.Forms.TextBox();
+            this.textBox226 = new System.Windows.Forms.TextBox();
+            this.textBox228 = new System.Windows.Forms.TextBox();
+            this.offset_vol_17_read_text = new System.Windows.Forms.TextBox();
+            this.textBox230 = new System.Windows.Forms.TextBox();
+            this.textBox232 = new System.Windows.Forms.TextBox();
+            this.offset_vol_15_read_text = new System.Windows.Forms.TextBox();
+            this.textBox234 = new System.Windows.Forms.TextBox();
+            this.textBox236 = new System.Windows.Forms.TextBox();
+            this.offset_vol_13_read_text = new System.Windows.Forms.TextBox();
+            this.textBox238 = new System.Windows.Forms.TextBox();
+            this.textBox240 = new System.Windows.Forms.TextBox();
+            this.offset_vol_11_read_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_12_read_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_2_read_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_18_read_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_8_read_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_16_read_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_6_read_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_14_read_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_4_read_text = new System.Windows.Forms.TextBox();
+            this.offset_temp_8_read_text = new System.Windows.Forms.TextBox();
+            this.offset_temp_6_read_text = new System.Windows.Forms.TextBox();
+            this.offset_temp_4_read_text = new System.Windows.Forms.TextBox();
+            this.offset_temp_2_read_text = new System.Windows.Forms.TextBox();
+            this.offset_fettemp_write_text = new System.Windows.Forms.TextBox();
+            this.offset_airtemp_write_text = new System.Windows.Forms.TextBox();
+            this.offset_temp_8_write_text = new System.Windows.Forms.TextBox();
+            this.offset_temp_7_write_text = new System.Windows.Forms.TextBox();
+            this.offset_temp_6_write_text = new System.Windows.Forms.TextBox();
+            this.offset_temp_5_write_text = new System.Windows.Forms.TextBox();
+            this.offset_temp_4_write_text = new System.Windows.Forms.TextBox();
+            this.offset_temp_3_write_text = new System.Windows.Forms.TextBox();
+            this.offset_temp_2_write_text = new System.Windows.Forms.TextBox();
+            this.offset_temp_1_write_text = new System.Windows.Forms.TextBox();
+            this.textBox256 = new System.Windows.Forms.TextBox();
+            this.offset_fettemp_read_text = new System.Windows.Forms.TextBox();
+            this.textBox258 = new System.Windows.Forms.TextBox();
+            this.offset_airtemp_read_text = new System.Windows.Forms.TextBox();
+            this.textBox260 = new System.Windows.Forms.TextBox();
+            this.textBox261 = new System.Windows.Forms.TextBox();
+            this.offset_temp_7_read_text = new System.Windows.Forms.TextBox();
+            this.textBox263 = new System.Windows.Forms.TextBox();
+            this.textBox264 = new System.Windows.Forms.TextBox();
+            this.offset_temp_5_read_text = new System.Windows.Forms.TextBox();
+            this.textBox266 = new System.Windows.Forms.TextBox();
+            this.textBox267 = new System.Windows.Forms.TextBox();
+            this.offset_temp_3_read_text = new System.Windows.Forms.TextBox();
+            this.textBox269 = new System.Windows.Forms.TextBox();
+            this.textBox270 = new System.Windows.Forms.TextBox();
+            this.offset_temp_1_read_text = new System.Windows.Forms.TextBox();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.textBox272 = new System.Windows.Forms.TextBox();
+            this.really_current_offset_text = new System.Windows.Forms.TextBox();
+            this.dsg_current_offset_text = new System.Windows.Forms.TextBox();
+            this.chg_current_offset_text = new System.Windows.Forms.TextBox();
+            this.dsg_cur_offset_Button = new System.Windows.Forms.Button();
+            this.chg_cur_offset_Button = new System.Windows.Forms.Button();
+            this.zero_cur_offset_Button = new System.Windows.Forms.Button();
+            this.label157 = new System.Windows.Forms.Label();
+            this.label156 = new System.Windows.Forms.Label();
+            this.fet_temp_text = new System.Windows.Forms.TextBox();
+            this.air_temp_text = new System.Windows.Forms.TextBox();
+            this.run_timer = new System.Windows.Forms.Timer(this.components);
+            this.cell_number_text = new System.Windows.Forms.TextBox();
+            this.short_curRes_delay_text = new System.Windows.Forms.TextBox();
+            this.Eeprom_progress_text = new System.Windows.Forms.TextBox();
+            this.CMD_Read_state_text = new System.Windows.Forms.TextBox();
+            this.pre_dsg_oc_cnt_label = new System.Windows.Forms.Label();
+            this.chg_air_ut_count_text = new System.Windows.Forms.TextBox();
+            this.chg_air_ut_cnt_label = new System.Windows.Forms.Label();
+            this.chg_air_ot_count_text = new System.Windows.Forms.TextBox();
+            this.chg_air_ot_cnt_label = new System.Windows.Forms.Label();
+            this.dis_air_ut_count_text = new System.Windows.Forms.TextBox();
+            this.dsg_air_ut_cnt_label = new System.Windows.Forms.Label();
+            this.dsg_preoc_count_text = new System.Windows.Forms.TextBox();
+            this.reset_count = new System.Windows.Forms.TextBox();
+            this.rest_cnt_label = new System.Windows.Forms.Label();
+            this.enter_ship_count = new System.Windows.Forms.TextBox();
+            this.ship_cnt_label = new System.Windows.Forms.Label();
+            this.open_wire_count = new System.Windows.Forms.TextBox();
+            this.open_wire_cnt_label = new System.Windows.Forms.Label();
+            this.b_chg_fully_label = new System.Windows.Forms.Label();
+            this.temp_text_8 = new System.Windows.Forms.TextBox();
+            this.temp_text_7 = new System.Windows.Forms.TextBox();
+            this.temp_text_6 = new System.Windows.Forms.TextBox();
+            this.temp_text_5 = new System.Windows.Forms.TextBox();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.label11 = new System.Windows.Forms.Label();
+            this.edv_30_text = new System.Windows.Forms.TextBox();
+            this.label10 = new System.Windows.Forms.Label();
+            this.edv_50_text = new System.Windows.Forms.TextBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.edv_70_text = new System.Windows.Forms.TextBox();
+            this.edv_90_text = new System.Windows.Forms.TextBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.textBox11 = new System.Windows.Forms.TextBox();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.textBox8 = new System.Windows.Forms.TextBox();
+            this.ImbalAlarmR_text = new System.Windows.Forms.TextBox();
+            this.label12 = new System.Windows.Forms.Label();
+            this.textBox18 = new System.Windows.Forms.TextBox();
+            this.textBox14 = new System.Windows.Forms.TextBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.textBox22 = new System.Windows.Forms.TextBox();
+            this.ch_end_cur_dtime_text = new System.Windows.Forms.TextBox();
+            this.textBox20 = new System.Windows.Forms.TextBox();
+            this.chg_air_ot_delay_text = new System.Windows.Forms.TextBox();
+            this.label17 = new System.Windows.Forms.Label();
+            this.textBox26 = new System.Windows.Forms.TextBox();
+            this.chg_air_otR_temp_text = new System.Windows.Forms.TextBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.textBox30 = new System.Windows.Forms.TextBox();
+            this.chg_air_ot_temp_text = new System.Windows.Forms.TextBox();
+            this.label20 = new System.Windows.Forms.Label();
+            this.savedata_timer = new System.Windows.Forms.Timer(this.components);
+            this.date_record = new System.Windows.Forms.TabPage();
+            this.output_to_excel = new System.Windows.Forms.Button();
+            this.clear_listview_data = new System.Windows.Forms.Button();
+            this.pictureBox9 = new System.Windows.Forms.PictureBox();
+            this.record_data_count_text = new System.Windows.Forms.TextBox();
+            this.label21 = new System.Windows.Forms.Label();
+            this.listView1 = new System.Windows.Forms.ListView();
+            this.label23 = new System.Windows.Forms.Label();
+            this.label22 = new System.Windows.Forms.Label();
+            this.savedata_interval_text = new System.Windows.Forms.TextBox();
+            this.label26 = new System.Windows.Forms.Label();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label24 = new System.Windows.Forms.Label();
+            this.vol_temp_offset_Button = new System.Windows.Forms.Button();
+            this.record_data_total_count_text = new System.Windows.Forms.TextBox();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.label30 = new System.Windows.Forms.Label();
+            this.record_data_totalfile_text = new System.Windows.Forms.TextBox();
+            this.label29 = new System.Windows.Forms.Label();
+            this.label28 = new System.Windows.Forms.Label();
+            this.label27 = new System.Windows.Forms.Label();
+            this.record_data_intervel_text = new System.Windows.Forms.TextBox();
+            this.label33 = new System.Windows.Forms.Label();
+            this.aoto_test = new System.Windows.Forms.TabPage();
+            this.aoto_test_chgmos_button = new System.Windows.Forms.Button();
+            this.label37 = new System.Windows.Forms.Label();
+            this.aoto_test_dsgmos_text = new System.Windows.Forms.TextBox();
+            this.aoto_test_dsgmos_button = new System.Windows.Forms.Button();
+            this.label36 = new System.Windows.Forms.Label();
+            this.aoto_test_chgmos_text = new System.Windows.Forms.TextBox();
+            this.label85 = new System.Windows.Forms.Label();
+            this.aoto_test_predsgmos_text = new System.Windows.Forms.TextBox();
+            this.aoto_test_predsgmos_button = new System.Windows.Forms.Button();
+            this.aoto_test_baloff_button = new System.Windows.Forms.Button();
+            this.aoto_test_baleven_button = new System.Windows.Forms.Button();
+            this.label86 = new System.Windows.Forms.Label();
+            this.autotest_bal_text = new System.Windows.Forms.TextBox();
+            this.aoto_test_balodd_button = new System.Windows.Forms.Button();
+            this.aoto_test_exit_button = new System.Windows.Forms.Button();
+            this.aoto_test_rmwirte_button = new System.Windows.Forms.Button();
+            this.set_remain_label = new System.Windows.Forms.Label();
+            this.autotest_rmwrite_text = new System.Windows.Forms.TextBox();
+            this.aoto_test_balon_button = new System.Windows.Forms.Button();
+            this.groupBox7 = new System.Windows.Forms.GroupBox();
+            this.set_remain_capa_groupBox = new System.Windows.Forms.GroupBox();
+            this.groupBox8 = new System.Windows.Forms.GroupBox();
+            this.pictureBox15 = new System.Windows.Forms.PictureBox();
+            this.listView2 = new System.Windows.Forms.ListView();
+            this.button9 = new System.Windows.Forms.Button();
+            this.button10 = new System.Windows.Forms.Button();
+            this.cboPortBaudRate = new System.Windows.Forms.ComboBox();
+            this.canPortBaudRate = new System.Windows.Forms.ComboBox();
+            this.pictureBox16 = new System.Windows.Forms.PictureBox();
+            this.UART_CAN_button = new System.Windows.Forms.Button();
+            this.can_send_timer = new System.Windows.Forms.Timer(this.components);
+            this.can_rec_timer = new System.Windows.Forms.Timer(this.components);
+            this.updata_send_timer = new System.Windows.Forms.Timer(this.components);
+            this.web_outconnect_button = new System.Windows.Forms.Button();
+            this.label177 = new System.Windows.Forms.Label();
+            this.label178 = new System.Windows.Forms.Label();
+            this.label175 = new System.Windows.Forms.Label();
+            this.pictureBox17 = new System.Windows.Forms.PictureBox();
+            this.label176 = new System.Windows.Forms.Label();
+            this.record_checkBox = new System.Windows.Forms.CheckBox();
+            this.textBox24 = new System.Windows.Forms.TextBox();
+            this.supercapa_vol_text = new System.Windows.Forms.TextBox();
+            this.surper_capa_vol_label = new System.Windows.Forms.Label();
+            this.textBox40 = new System.Windows.Forms.TextBox();
+            this.hot_current_text = new System.Windows.Forms.TextBox();
+            this.hot_cur_label = new System.Windows.Forms.Label();
+            this.textBox36 = new System.Windows.Forms.TextBox();
+            this.balance_current_text = new System.Windows.Forms.TextBox();
+            this.balance_cur_label = new System.Windows.Forms.Label();
+            this.textBox32 = new System.Windows.Forms.TextBox();
+            this.charger_vol_text = new System.Windows.Forms.TextBox();
+            this.charger_label = new System.Windows.Forms.Label();
+            this.label114 = new System.Windows.Forms.Label();
+            this.textBox52 = new System.Windows.Forms.TextBox();
+            this.textBox54 = new System.Windows.Forms.TextBox();
+            this.textBox56 = new System.Windows.Forms.TextBox();
+            this.textBox58 = new System.Windows.Forms.TextBox();
+            this.ti_read_vol_text_4 = new System.Windows.Forms.TextBox();
+            this.ti_read_vol_text_3 = new System.Windows.Forms.TextBox();
+            this.ti_read_vol_text_2 = new System.Windows.Forms.TextBox();
+            this.ti_read_vol_text_1 = new System.Windows.Forms.TextBox();
+            this.textBox62 = new System.Windows.Forms.TextBox();
+            this.soh_show_text = new System.Windows.Forms.TextBox();
+            this.label123 = new System.Windows.Forms.Label();
+            this.textBox38 = new System.Windows.Forms.TextBox();
+            this.hot_stop_temp_text = new System.Windows.Forms.TextBox();
+            this.label144 = new System.Windows.Forms.Label();
+            this.textBox28 = new System.Windows.Forms.TextBox();
+            this.hot_start_temp_text = new System.Windows.Forms.TextBox();
+            this.label143 = new System.Windows.Forms.Label();
+            this.textBox48 = new System.Windows.Forms.TextBox();
+            this.textBox50 = new System.Windows.Forms.TextBox();
+            this.textBox60 = new System.Windows.Forms.TextBox();
+            this.textBox64 = new System.Windows.Forms.TextBox();
+            this.textBox34 = new System.Windows.Forms.TextBox();
+            this.textBox42 = new System.Windows.Forms.TextBox();
+            this.textBox44 = new System.Windows.Forms.TextBox();
+            this.textBox46 = new System.Windows.Forms.TextBox();
+            this.current_mult_radio = new System.Windows.Forms.CheckBox();
+            this.groupBox10 = new System.Windows.Forms.GroupBox();
+            this.sleep_quick_button = new System.Windows.Forms.Button();
+            this.radioButton2 = new System.Windows.Forms.RadioButton();
+            this.radioButton1 = new System.Windows.Forms.RadioButton();
+            this.baud_checkBox = new System.Windows.Forms.CheckBox();
+            this.read_vol_text_24 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_25 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_23 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_22 = new System.Windows.Forms.TextBox();
+            this.read_vol_text_21 = new System.Windows.Forms.TextBox();
+            this.textBox71 = new System.Windows.Forms.TextBox();
+            this.textBox66 = new System.Windows.Forms.TextBox();
+            this.textBox68 = new System.Windows.Forms.TextBox();
+            this.textBox69 = new System.Windows.Forms.TextBox();
+            this.textBox70 = new System.Windows.Forms.TextBox();
+            this.textBox72 = new System.Windows.Forms.TextBox();
+            this.textBox73 = new System.Windows.Forms.TextBox();
+            this.textBox74 = new System.Windows.Forms.TextBox();
+            this.textBox75 = new System.Windows.Forms.TextBox();
+            this.textBox76 = new System.Windows.Forms.TextBox();
+            this.listView3 = new System.Windows.Forms.ListView();
+            this.show_vol_timer = new System.Windows.Forms.Timer(this.components);
+            this.offset_vol_28_read_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_26_read_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_24_read_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_22_read_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_30_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_29_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_28_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_27_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_26_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_25_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_24_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_23_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_22_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_21_write_text = new System.Windows.Forms.TextBox();
+            this.textBox99 = new System.Windows.Forms.TextBox();
+            this.offset_vol_30_read_text = new System.Windows.Forms.TextBox();
+            this.textBox103 = new System.Windows.Forms.TextBox();
+            this.offset_vol_29_read_text = new System.Windows.Forms.TextBox();
+            this.textBox107 = new System.Windows.Forms.TextBox();
+            this.textBox109 = new System.Windows.Forms.TextBox();
+            this.offset_vol_27_read_text = new System.Windows.Forms.TextBox();
+            this.textBox112 = new System.Windows.Forms.TextBox();
+            this.textBox113 = new System.Windows.Forms.TextBox();
+            this.offset_vol_25_read_text = new System.Windows.Forms.TextBox();
+            this.textBox117 = new System.Windows.Forms.TextBox();
+            this.textBox119 = new System.Windows.Forms.TextBox();
+            this.offset_vol_23_read_text = new System.Windows.Forms.TextBox();
+            this.textBox123 = new System.Windows.Forms.TextBox();
+            this.textBox124 = new System.Windows.Forms.TextBox();
+            this.offset_vol_21_read_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_32_write_text = new System.Windows.Forms.TextBox();
+            this.offset_vol_31_write_text = new System.Windows.Forms.TextBox();
+            this.textBox79 = new System.Windows.Forms.TextBox();
+            this.offset_vol_32_read_text = new System.Windows.Forms.TextBox();
+            this.textBox101 = new System.Windows.Forms.TextBox();
+            this.offset_vol_31_read_text = new System.Windows.Forms.TextBox();
+            this.open_pack_groupBox = new System.Windows.Forms.GroupBox();
+            this.pack_open_label = new System.Windows.Forms.Label();
+            this.open_pack_textBox = new System.Windows.Forms.TextBox();
+            this.open_pack_cnt_label = new System.Windows.Forms.Label();
+            this.open_pack_count_textBox = new System.Windows.Forms.TextBox();
+            this.clear_open_cnt_groupBox = new System.Windows.Forms.GroupBox();
+            this.clear_open_cnt_button = new System.Windows.Forms.Button();
+            this.password_button = new System.Windows.Forms.Button();
+            this.password_label = new System.Windows.Forms.Label();
+            this.password_text = new System.Windows.Forms.TextBox();
+            this.tabControl1.SuspendLayout();
+            this.bat_info.SuspendLayout();
+            this.open_pack_groupBox.SuspendLayout();
+            this.protect_cnt_groupBox.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.soc_picture_show)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.soc_picture_black)).BeginInit();
+            this.alarm_groupBox.SuspendLayout();
+            this.pro_groupBox.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            this.control_set.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).BeginInit();
+            this.calibration.SuspendLayout();
+            this.groupBox6.SuspendLayout();
+            this.groupBox5.SuspendLayout();
+            this.updata.SuspendLayout();
+            this.date_record.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox9)).BeginInit();
+            this.History_record.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox15)).BeginInit();
+            this.aoto_test.SuspendLayout();
+            this.clear_open_cnt_groupBox.SuspendLayout();
+            this.groupBox10.SuspendLayout();
+            this.set_remain_capa_groupBox.SuspendLayout();
+            this.groupBox8.SuspendLayout();
+            this.groupBox7.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.run_red_picture)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.run_green_picture)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox17)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // btnOpenComm
+            // 
+            this.btnOpenComm.Location = new System.Drawing.Point(432, 12);
+            this.btnOpenComm.Margin = new System.Windows.Forms.Padding(6);
+            this.btnOpenComm.Name = "btnOpenComm";
+            this.btnOpenComm.Size = new System.Drawing.Size(138, 62);
+            this.btnOpenComm.TabIndex = 1;
+            this.btnOpenComm.Text = "打开串口";
+            this.btnOpenComm.UseVisualStyleBackColor = true;
+            this.btnOpenComm.Click += new System.EventHandler(this.btnOpenComm_Click);
+            // 
+            // cboPortName
+            // 
+            this.cboPortName.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboPortName.FormattingEnabled = true;
+            this.cboPortName.Location = new System.Drawing.Point(150, 20);
+            this.cboPortName.Margin = new System.Windows.Forms.Padding(6);
+            this.cboPortName.Name = "cboPortName";
+            this.cboPortName.Size = new System.Drawing.Size(120, 32);
+            this.cboPortName.TabIndex = 2;
+            this.cboPortName.SelectedIndexChanged += new System.EventHandler(this.cboCommSet_SelectedIndexChanged);
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.bat_info);
+            this.tabControl1.Controls.Add(this.control_set);
+            this.tabControl1.Controls.Add(this.calibration);
+            this.tabControl1.Controls.Add(this.updata);
+            this.tabControl1.Controls.Add(this.date_record);
+            this.tabControl1.Controls.Add(this.History_record);
+            this.tabControl1.Controls.Add(this.aoto_test);
+            this.tabControl1.Location = new System.Drawing.Point(12, 88);
+            this.tabControl1.Margin = new System.Windows.Forms.Padding(6);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(1750, 1096);
+            this.tabControl1.TabIndex = 3;
+            // 
+            // bat_info
+            // 
+            this.bat_info.BackColor = System.Drawing.Color.White;
+            this.bat_info.Controls.Add(this.temp_text_4);
+            this.bat_info.Controls.Add(this.temp_text_3);
+            this.bat_info.Controls.Add(this.temp_text_2);
+            this.bat_info.Controls.Add(this.temp_text_1);
+            this.bat_info.Controls.Add(this.temp_label);
+            this.bat_info.Controls.Add(this.pictureBox2);
+            this.bat_info.Controls.Add(this.pictureBox3);
+            this.bat_info.Controls.Add(this.cycle_text);
+            this.bat_info.Controls.Add(this.cycle_label);
+            this.bat_info.Controls.Add(this.textBox9);
+            this.bat_info.Controls.Add(this.fcc_text);
+            this.bat_info.Controls.Add(this.fcc_label);
+            this.bat_info.Controls.Add(this.textBox7);
+            this.bat_info.Controls.Add(this.remain_soc_text);
+            this.bat_info.Controls.Add(this.rm_label);
+            this.bat_info.Controls.Add(this.textBox5);
+            this.bat_info.Controls.Add(this.advance_vol_text);
+            this.bat_info.Controls.Add(this.advance_vol_label);
+            this.bat_info.Controls.Add(this.textBox3);
+            this.bat_info.Controls.Add(this.pack_current_text);
+            this.bat_info.Controls.Add(this.pack_cur_label);
+            this.bat_info.Controls.Add(this.textBox2);
+            this.bat_info.Controls.Add(this.pack_vol_text);
+            this.bat_info.Controls.Add(this.pack_vol_label);
+            this.bat_info.Controls.Add(this.textBox13);
+            this.bat_info.Controls.Add(this.different_text);
+            this.bat_info.Controls.Add(this.diffrence_vol_label);
+            this.bat_info.Controls.Add(this.textBox15);
+            this.bat_info.Controls.Add(this.low_vol_text);
+            this.bat_info.Controls.Add(this.low_vol_label);
+            this.bat_info.Controls.Add(this.textBox17);
+            this.bat_info.Controls.Add(this.high_vol_text);
+            this.bat_info.Controls.Add(this.high_vol_label);
+            this.bat_info.Controls.Add(this.soft_version_text);
+            this.bat_info.Controls.Add(this.soft_version_label);
+            this.bat_info.Controls.Add(this.day_text);
+            this.bat_info.Controls.Add(this.month_text);
+            this.bat_info.Controls.Add(this.year_text);
+            this.bat_info.Controls.Add(this.product_date_label);
+            this.bat_info.Controls.Add(this.label13);
+            this.bat_info.Controls.Add(this.soc_show_text);
+            this.bat_info.Controls.Add(this.soc_label);
+            this.bat_info.Controls.Add(this.dis_mos_label);
+            this.bat_info.Controls.Add(this.ch_mos_label);
+            this.bat_info.Controls.Add(this.ch_mos_open_text);
+            this.bat_info.Controls.Add(this.dis_mos_close_text);
+            this.bat_info.Controls.Add(this.sn_number_text);
+            this.bat_info.Controls.Add(this.sn_label);
+            this.bat_info.Controls.Add(this.alarm_groupBox);
+            this.bat_info.Controls.Add(this.pro_groupBox);
+            this.bat_info.Controls.Add(this.soc_picture_show);
+            this.bat_info.Controls.Add(this.soc_picture_black);
+            this.bat_info.Controls.Add(this.pictureBox4);
+            this.bat_info.Controls.Add(this.No_low_text);
+            this.bat_info.Controls.Add(this.No_high_text);
+            this.bat_info.Controls.Add(this.ch_mos_close_text);
+            this.bat_info.Controls.Add(this.dis_mos_open_text);
+            this.bat_info.Controls.Add(this.pictureBox8);
+            this.bat_info.Controls.Add(this.pictureBox7);
+            this.bat_info.Controls.Add(this.label80);
+            this.bat_info.Controls.Add(this.label79);
+            this.bat_info.Controls.Add(this.manufacture_text);
+            this.bat_info.Controls.Add(this.manufacture_label);
+            this.bat_info.Controls.Add(this.protect_cnt_groupBox);
+            this.bat_info.Controls.Add(this.textBox88);
+            this.bat_info.Controls.Add(this.ch_interval_time_min_text);
+            this.bat_info.Controls.Add(this.chg_interval_label);
+            this.bat_info.Controls.Add(this.label157);
+            this.bat_info.Controls.Add(this.label156);
+            this.bat_info.Controls.Add(this.fet_temp_text);
+            this.bat_info.Controls.Add(this.air_temp_text);
+            this.bat_info.Controls.Add(this.temp_text_8);
+            this.bat_info.Controls.Add(this.temp_text_7);
+            this.bat_info.Controls.Add(this.temp_text_6);
+            this.bat_info.Controls.Add(this.temp_text_5);
+            this.bat_info.Controls.Add(this.textBox24);
+            this.bat_info.Controls.Add(this.supercapa_vol_text);
+            this.bat_info.Controls.Add(this.surper_capa_vol_label);
+            this.bat_info.Controls.Add(this.textBox40);
+            this.bat_info.Controls.Add(this.hot_current_text);
+            this.bat_info.Controls.Add(this.hot_cur_label);
+            this.bat_info.Controls.Add(this.textBox36);
+            this.bat_info.Controls.Add(this.balance_current_text);
+            this.bat_info.Controls.Add(this.balance_cur_label);
+            this.bat_info.Controls.Add(this.textBox32);
+            this.bat_info.Controls.Add(this.charger_vol_text);
+            this.bat_info.Controls.Add(this.charger_label);
+            this.bat_info.Controls.Add(this.label114);
+            this.bat_info.Controls.Add(this.textBox52);
+            this.bat_info.Controls.Add(this.textBox54);
+            this.bat_info.Controls.Add(this.textBox56);
+            this.bat_info.Controls.Add(this.textBox58);
+            this.bat_info.Controls.Add(this.ti_read_vol_text_4);
+            this.bat_info.Controls.Add(this.ti_read_vol_text_3);
+            this.bat_info.Controls.Add(this.ti_read_vol_text_2);
+            this.bat_info.Controls.Add(this.ti_read_vol_text_1);
+            this.bat_info.Controls.Add(this.textBox62);
+            this.bat_info.Controls.Add(this.soh_show_text);
+            this.bat_info.Controls.Add(this.label123);
+            this.bat_info.Controls.Add(this.textBox48);
+            this.bat_info.Controls.Add(this.textBox50);
+            this.bat_info.Controls.Add(this.textBox60);
+            this.bat_info.Controls.Add(this.textBox64);
+            this.bat_info.Controls.Add(this.textBox34);
+            this.bat_info.Controls.Add(this.textBox42);
+            this.bat_info.Controls.Add(this.textBox44);
+            this.bat_info.Controls.Add(this.textBox46);
+            this.bat_info.Controls.Add(this.listView3);
+            this.bat_info.Controls.Add(this.open_pack_groupBox);
+            this.bat_info.Location = new System.Drawing.Point(8, 39);
+            this.bat_info.Margin = new System.Windows.Forms.Padding(6);
+            this.bat_info.Name = "bat_info";
+            this.bat_info.Padding = new System.Windows.Forms.Padding(6);
+            this.bat_info.Size = new System.Drawing.Size(1734, 1049);
+            this.bat_info.TabIndex = 0;
+            this.bat_info.Text = "电池信息 |";
+            this.bat_info.Click += new System.EventHandler(this.bat_info_Click);
+            // 
+            // open_pack_groupBox
+            // 
+            this.open_pack_groupBox.Controls.Add(this.open_pack_count_textBox);
+            this.open_pack_groupBox.Controls.Add(this.open_pack_cnt_label);
+            this.open_pack_groupBox.Controls.Add(this.open_pack_textBox);
+            this.open_pack_groupBox.Controls.Add(this.pack_open_label);
+            this.open_pack_groupBox.Location = new System.Drawing.Point(900, 898);
+            this.open_pack_groupBox.Margin = new System.Windows.Forms.Padding(6);
+            this.open_pack_groupBox.Name = "open_pack_groupBox";
+            this.open_pack_groupBox.Padding = new System.Windows.Forms.Padding(6);
+            this.open_pack_groupBox.Size = new System.Drawing.Size(350, 140);
+            this.open_pack_groupBox.TabIndex = 211;
+            this.open_pack_groupBox.TabStop = false;
+            this.open_pack_groupBox.Text = "开箱状态";
+            // 
+            // pack_open_label
+            // 
+            this.pack_open_label.AutoSize = true;
+            this.pack_open_label.Location = new System.Drawing.Point(20, 44);
+            this.pack_open_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
+            this.pack_open_label.Name = "pack_open_label";
+            this.pack_open_label.Size = new System.Drawing.Size(82, 24);
+            this.pack_open_label.TabIndex = 0;
+            this.pack_open_label.Text = "电池箱";
+            // 
+            // open_pack_textBox
+            // 
+            this.open_pack_textBox.Location = new System.Drawing.Point(150, 38);
+            this.open_pack_textBox.Margin = new System.Windows.Forms.Padding(6);
+            this.open_pack_textBox.Name = "open_pack_textBox";
+            this.open_pack_textBox.Size = new System.Drawing.Size(116, 35);
+            this.open_pack_textBox.TabIndex = 1;
+            this.open_pack_textBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // open_pack_cnt_label
+            // 
+            this.open_pack_cnt_label.AutoSize = true;
+            this.open_pack_cnt_label.Location = new System.Drawing.Point(20, 92);
+            this.open_pack_cnt_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
+            this.open_pack_cnt_label.Name = "open_pack_cnt_label";
+            this.open_pack_cnt_label.Size = new System.Drawing.Size(106, 24);
+            this.open_pack_cnt_label.TabIndex = 2;
+            this.open_pack_cnt_label.Text = "开箱次数";
+            // 
+            // open_pack_count_textBox
+            // 
+            this.open_pack_count_textBox.Location = new System.Drawing.Point(150, 86);
+            this.open_pack_count_textBox.Margin = new System.Windows.Forms.Padding(6);
+            this.open_pack_count_textBox.Name = "open_pack_count_textBox";
+            this.open_pack_count_textBox.Size = new System.Drawing.Size(116, 35);
+            this.open_pack_count_textBox.TabIndex = 3;
+            this.open_pack_count_textBox.Text = "0";
+            this.open_pack_count_textBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // listView3
+            // 
+            this.listView3.HideSelection = false;
+            this.listView3.Items.AddRange(new System.Windows.Forms.ListViewItem[] {
+            listViewItem1,
+            listViewItem2,
+            listViewItem3,
+            listViewItem4,
+            listViewItem5,
+            listViewItem6,
+            listViewItem7,
+            listViewItem8,
+            listViewItem9,
+            listViewItem10,
+            listViewItem11,
+            listViewItem12,
+            listViewItem13,
+            listViewItem14,
+            listViewItem15,
+            listViewItem16,
+            listViewItem17,
+            listViewItem18,
+            listViewItem19,
+            listViewItem20,
+            listViewItem21,
+            listViewItem22,
+            listViewItem23,
+            listViewItem24,
+            listViewItem25,
+            listViewItem26,
+            listViewItem27,
+            listViewItem28,
+            listViewItem29,
+            listViewItem30,
+            listViewItem31,
+            listViewItem32});
+            // 
+            // btnOpenFile
+            // 
+            this.btnOpenFile.Location = new System.Drawing.Point(85, 60);
+            this.btnOpenFile.Margin = new System.Windows.Forms.Padding(6);
+            this.btnOpenFile.Name = "btnOpenFile";
+            this.btnOpenFile.Size = new System.Drawing.Size(211, 62);
+            this.btnOpenFile.TabIndex = 0;
+            this.btnOpenFile.Text = "载入文件";
+            this.btnOpenFile.UseVisualStyleBackColor = true;
+            this.btnOpenFile.Click += new System.EventHandler(this.btnOpenFile_Click);
+            // 
+            // lblFilePath
+            // 
+            this.lblFilePath.AutoSize = true;
+            this.lblFilePath.Location = new System.Drawing.Point(320, 79);
+            this.lblFilePath.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
+            this.lblFilePath.Name = "lblFilePath";
+            this.lblFilePath.Size = new System.Drawing.Size(0, 24);
+            this.lblFilePath.TabIndex = 1;
+            this.lblFilePath.Click += new System.EventHandler(this.lblFilePath_Click);
+            // 
+            // progressBar1
+            // 
+            this.progressBar1.Location = new System.Drawing.Point(85, 170);
+            this.progressBar1.Margin = new System.Windows.Forms.Padding(6);
+            this.progressBar1.Name = "progressBar1";
+            this.progressBar1.Size = new System.Drawing.Size(1560, 46);
+            this.progressBar1.TabIndex = 2;
+            // 
+            // lblUpdateText
+            // 
+            this.lblUpdateText.AutoSize = true;
+            this.lblUpdateText.Location = new System.Drawing.Point(85, 246);
+            this.lblUpdateText.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
+            this.lblUpdateText.Name = "lblUpdateText";
+            this.lblUpdateText.Size = new System.Drawing.Size(0, 24);
+            this.lblUpdateText.TabIndex = 3;
+            // 
+            // pass_label
+            // 
+            this.pass_label.AutoSize = true;
+            this.pass_label.Location = new System.Drawing.Point(85, 326);
+            this.pass_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
+            this.pass_label.Name = "pass_label";
+            this.pass_label.Size = new System.Drawing.Size(58, 24);
+            this.pass_label.TabIndex = 4;
+            this.pass_label.Text = "结果";
+            // 
+            // passtextBox
+            // 
+            this.passtextBox.Location = new System.Drawing.Point(160, 320);
+            this.passtextBox.Margin = new System.Windows.Forms.Padding(6);
+            this.passtextBox.Name = "passtextBox";
+            this.passtextBox.ReadOnly = true;
+            this.passtextBox.Size = new System.Drawing.Size(136, 35);
+            this.passtextBox.TabIndex = 5;
+            this.passtextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // btnUpdate
+            // 
+            this.btnUpdate.Location = new System.Drawing.Point(85, 410);
+            this.btnUpdate.Margin = new System.Windows.Forms.Padding(6);
+            this.btnUpdate.Name = "btnUpdate";
+            this.btnUpdate.Size = new System.Drawing.Size(211, 74);
+            this.btnUpdate.TabIndex = 6;
+            this.btnUpdate.Text = "升级";
+            this.btnUpdate.UseVisualStyleBackColor = true;
+            this.btnUpdate.Click += new System.EventHandler(this.btnUpdate_Click);
+            // 
+            // Rest_button
+            // 
+            this.Rest_button.Location = new System.Drawing.Point(330, 410);
+            this.Rest_button.Margin = new System.Windows.Forms.Padding(6);
+            this.Rest_button.Name = "Rest_button";
+            this.Rest_button.Size = new System.Drawing.Size(211, 74);
+            this.Rest_button.TabIndex = 7;
+            this.Rest_button.Text = "一键复位";
+            this.Rest_button.UseVisualStyleBackColor = true;
+            this.Rest_button.Click += new System.EventHandler(this.Rest_button_Click);
+            // 
+            // timer1
+            // 
+            this.timer1.Interval = 600;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            // 
+            // can_rec_timer
+            // 
+            this.can_rec_timer.Interval = 100;
+            // 
+            // serialPort1
+            // 
+            this.serialPort1.PortName = "COM1";
+            // Mono's SerialPort(IContainer) does not join the container, so the form's Dispose
+            // would leave the port open; Add does nothing where it has joined already.
+            this.components.Add(this.serialPort1);
+            // 
+            // listView2
+            // 
+            this.listView2.SelectedIndexChanged += new System.EventHandler(this.listView2_SelectedIndexChanged);
+            // 
+            // frmIAPUpdate
+            // 
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmIAPUpdate_FormClosed);
+            this.InitializeBatteryInfoLayout();
+            this.InitializeStatusLayout();
+            this.InitializeParameterGroupsLayout();
+            this.InitializeParameterFieldsLayout();
+            this.InitializeCalibrationLayout();
+            this.InitializeOffsetAndToolTabsLayout();
+            this.InitializeAutoTestAndCellLayout();
+            this.InitializeFormLayout();
         }
     }
 }

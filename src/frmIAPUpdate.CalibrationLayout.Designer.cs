@@ -9,7 +9,7 @@ namespace IAP_Update
         /// Lays out protection and calibration controls; pack-voltage rows start hidden and
         /// parameter buttons disabled.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeCalibrationLayout()
 		{
 			this.label51.Location = new System.Drawing.Point(176, 244);
 			this.label51.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);

@@ -2,7 +2,7 @@ namespace IAP_Update
 {
     public partial class frmIAPUpdate
     {
-        private void InitializeComponentPart4()
+        private void InitializeParameterGroupsLayout()
         {
             this.password_label.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
             this.password_label.Name = "password_label";

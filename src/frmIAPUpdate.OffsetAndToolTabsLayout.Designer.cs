@@ -6,7 +6,7 @@ namespace IAP_Update
 
 	public partial class frmIAPUpdate : Form
 	{
-		private void InitializeComponentPart7()
+		private void InitializeOffsetAndToolTabsLayout()
 		{
             this.offset_temp_4_write_text.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 

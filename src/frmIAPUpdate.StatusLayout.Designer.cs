@@ -11,7 +11,7 @@ namespace IAP_Update
         /// Continues the form layout; alarm and protection labels start disabled, so they draw
         /// greyed.
         /// </summary>
-        private void InitializeComponentPart3() {
+        private void InitializeStatusLayout() {
 			this.b_DsgOtAlarm_label.Size = new System.Drawing.Size(106, 24);
 			this.b_DsgOtAlarm_label.TabIndex = 118;
 			this.b_DsgOtAlarm_label.Text = "放电高温";

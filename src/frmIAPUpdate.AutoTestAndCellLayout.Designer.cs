@@ -11,7 +11,7 @@ public partial class frmIAPUpdate : Form
     /// <summary>
     /// MOS switch group and balance ON markers start hidden; timers aren't started here.
     /// </summary>
-    private void InitializeComponentPart8()
+    private void InitializeAutoTestAndCellLayout()
     {
         var resources = new ComponentResourceManager(typeof(frmIAPUpdate));
         aoto_test_baleven_button.Location = new Point(634, 62);

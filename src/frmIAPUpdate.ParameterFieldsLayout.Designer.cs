@@ -3,7 +3,7 @@ namespace IAP_Update
 {
     partial class frmIAPUpdate
     {
-        private void InitializeComponentPart5()
+        private void InitializeParameterFieldsLayout()
         {
             this.label113.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.label113.ForeColor = System.Drawing.Color.Black;

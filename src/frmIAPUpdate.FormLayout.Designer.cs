@@ -5,7 +5,7 @@ namespace IAP_Update
         /// <summary>
         /// Equal minimum and maximum sizes keep the window from being resized.
         /// </summary>
-        private void InitializeComponentPart9()
+        private void InitializeFormLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmIAPUpdate));
             // 
