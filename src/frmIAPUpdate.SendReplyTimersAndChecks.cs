@@ -20,11 +20,11 @@ namespace IAP_Update
 		{
             // 80 bytes holds the largest frame built here, the 47-byte offset block, with room to
             // spare. A 25-character name frame takes at most 33 bytes.
-            byte[] array = new byte[80];
-            ushort[] array2 = new ushort[35];
-            // If no branch below sets b, it stays 0 and Write sends nothing. An out-of-range step
-            // or UpdataEepromDataCount value is therefore silently skipped for this tick.
-            byte b = 0;
+            byte[] sendbuf = new byte[80];
+            ushort[] name_data = new ushort[35];
+            // If no branch below sets send_len, it stays 0 and Write sends nothing. An out-of-range
+            // step or UpdataEepromDataCount value is therefore silently skipped for this tick.
+            byte send_len = 0;
             if (this.serialPort1.IsOpen) {
                 // This method never advances read_eep_step, write_eep_step or offset_voltemp_step.
                 // The same frame is sent again on every tick until the step value is changed.
@@ -33,45 +33,45 @@ namespace IAP_Update
                         // The bytes are written as literals, including the two bytes before the
                         // 119 terminator, and do not go through Check_Sum. Changing any byte here
                         // means working out the whole frame again by hand.
-                        array[0] = 171;
-                        array[1] = 165;
-                        array[2] = 1;
-                        array[3] = 2;
-                        array[4] = 86;
-                        array[5] = 120;
-                        array[6] = byte.MaxValue;
-                        array[7] = 47;
-                        array[8] = 119;
-                        b = 9;
+                        sendbuf[0] = 171;
+                        sendbuf[1] = 165;
+                        sendbuf[2] = 1;
+                        sendbuf[3] = 2;
+                        sendbuf[4] = 86;
+                        sendbuf[5] = 120;
+                        sendbuf[6] = 255;
+                        sendbuf[7] = 47;
+                        sendbuf[8] = 119;
+                        send_len = 9;
                     } else if (this.read_eep_step == 1) {
-                        array[0] = 171;
-                        array[1] = 165;
+                        sendbuf[0] = 171;
+                        sendbuf[1] = 165;
                         // Byte 2 carries the stored-setting address to read. Byte 3 is the payload
                         // length, which is zero for a read.
-                        array[2] = (byte)this.UpdataEepromDataCount;
-                        array[3] = 0;
-                        ushort num = this.Check_Sum(array, 2, 4);
-                        array[4] = (byte)(num >> 8);
-                        array[5] = (byte)num;
-                        array[6] = 119;
-                        b = 7;
+                        sendbuf[2] = (byte)this.UpdataEepromDataCount;
+                        sendbuf[3] = 0;
+                        ushort check_sum = this.Check_Sum(sendbuf, 2, 4);
+                        sendbuf[4] = (byte)(check_sum >> 8);
+                        sendbuf[5] = (byte)check_sum;
+                        sendbuf[6] = 119;
+                        send_len = 7;
                     } else if (this.read_eep_step == 2) {
-                        array[0] = 171;
-                        array[1] = 165;
-                        array[2] = 238;
-                        array[3] = 0;
-                        ushort num = this.Check_Sum(array, 2, 4);
-                        array[4] = (byte)(num >> 8);
-                        array[5] = (byte)num;
-                        array[6] = 119;
-                        b = 7;
+                        sendbuf[0] = 171;
+                        sendbuf[1] = 165;
+                        sendbuf[2] = 238;
+                        sendbuf[3] = 0;
+                        ushort check_sum = this.Check_Sum(sendbuf, 2, 4);
+                        sendbuf[4] = (byte)(check_sum >> 8);
+                        sendbuf[5] = (byte)check_sum;
+                        sendbuf[6] = 119;
+                        send_len = 7;
                     }
 
                     // Only InvalidOperationException is caught, for example when the port closes
                     // between the IsOpen check and the write. A timeout or any other exception
                     // still propagates out of the tick.
                     try {
-                        this.serialPort1.Write(array, 0, (int)b);
+                        this.serialPort1.Write(sendbuf, 0, send_len);
                     } catch (InvalidOperationException ex) {
                         MessageBox.Show(null, ex.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
@@ -80,228 +80,226 @@ namespace IAP_Update
                 } else {
                     if (this.write_eep_f == 1) {
                         if (this.write_eep_step == 0) {
-                            array[0] = 171;
-                            array[1] = 90;
-                            array[2] = 1;
-                            array[3] = 2;
-                            array[4] = 86;
-                            array[5] = 120;
-                            array[6] = byte.MaxValue;
-                            array[7] = 47;
-                            array[8] = 119;
-                            b = 9;
+                            sendbuf[0] = 171;
+                            sendbuf[1] = 90;
+                            sendbuf[2] = 1;
+                            sendbuf[3] = 2;
+                            sendbuf[4] = 86;
+                            sendbuf[5] = 120;
+                            sendbuf[6] = 255;
+                            sendbuf[7] = 47;
+                            sendbuf[8] = 119;
+                            send_len = 9;
                         } else if (this.write_eep_step == 1) {
                             // The address decides the source array and the payload size. Addresses
                             // 16–18 and 32–98 carry one 16-bit value, 128–139 one 32-bit value,
                             // and 160–162 a length-prefixed string. Address 176 carries ten 16-bit
                             // values and 177 carries five single bytes.
                             if (this.UpdataEepromDataCount >= 16 && this.UpdataEepromDataCount <= 18) {
-                                array[0] = 171;
-                                array[1] = 90;
-                                array[2] = (byte)this.UpdataEepromDataCount;
-                                array[3] = 2;
-                                ushort num = 0;
+                                sendbuf[0] = 171;
+                                sendbuf[1] = 90;
+                                sendbuf[2] = (byte)this.UpdataEepromDataCount;
+                                sendbuf[3] = 2;
+                                ushort value = 0;
                                 if (this.UpdataEepromDataCount >= 16 && this.UpdataEepromDataCount <= 18) {
                                     // Addresses 16–18 map to Th_EepromData_Write[0..2].
-                                    num = this.Th_EepromData_Write[this.UpdataEepromDataCount - 16];
+                                    value = this.Th_EepromData_Write[this.UpdataEepromDataCount - 16];
                                 }
                                 // Multi-byte values are sent high byte first, and the checksum
                                 // follows in the same order.
-                                array[4] = (byte)(num >> 8);
-                                array[5] = (byte)(num & 255);
-                                ushort num2 = this.Check_Sum(array, 2, 6);
-                                array[6] = (byte)(num2 >> 8);
-                                array[7] = (byte)num2;
-                                array[8] = 119;
-                                b = 9;
+                                sendbuf[4] = (byte)(value >> 8);
+                                sendbuf[5] = (byte)(value & 255);
+                                ushort check_sum = this.Check_Sum(sendbuf, 2, 6);
+                                sendbuf[6] = (byte)(check_sum >> 8);
+                                sendbuf[7] = (byte)check_sum;
+                                sendbuf[8] = 119;
+                                send_len = 9;
                             } else if (this.UpdataEepromDataCount >= 32 && this.UpdataEepromDataCount <= 98) {
-                                array[0] = 171;
-                                array[1] = 90;
-                                array[2] = (byte)this.UpdataEepromDataCount;
-                                array[3] = 2;
-                                ushort num = 0;
+                                sendbuf[0] = 171;
+                                sendbuf[1] = 90;
+                                sendbuf[2] = (byte)this.UpdataEepromDataCount;
+                                sendbuf[3] = 2;
+                                ushort value = 0;
                                 if (this.UpdataEepromDataCount >= 32 && this.UpdataEepromDataCount <= 98) {
                                     // Addresses 32–98 continue after the first three slots, so
                                     // address 32 maps to index 3 and address 98 to index 69.
                                     // Th_EepromData_Write needs at least 70 entries.
-                                    num = this.Th_EepromData_Write[this.UpdataEepromDataCount - 32 + 3];
+                                    value = this.Th_EepromData_Write[this.UpdataEepromDataCount - 32 + 3];
                                 }
-                                array[4] = (byte)(num >> 8);
-                                array[5] = (byte)(num & 255);
-                                ushort num3 = this.Check_Sum(array, 2, 6);
-                                array[6] = (byte)(num3 >> 8);
-                                array[7] = (byte)num3;
-                                array[8] = 119;
-                                b = 9;
+                                sendbuf[4] = (byte)(value >> 8);
+                                sendbuf[5] = (byte)(value & 255);
+                                ushort check_sum = this.Check_Sum(sendbuf, 2, 6);
+                                sendbuf[6] = (byte)(check_sum >> 8);
+                                sendbuf[7] = (byte)check_sum;
+                                sendbuf[8] = 119;
+                                send_len = 9;
                             } else if (this.UpdataEepromDataCount >= 128 && this.UpdataEepromDataCount <= 139) {
-                                array[0] = 171;
-                                array[1] = 90;
-                                array[2] = (byte)this.UpdataEepromDataCount;
+                                sendbuf[0] = 171;
+                                sendbuf[1] = 90;
+                                sendbuf[2] = (byte)this.UpdataEepromDataCount;
                                 // Address 128 maps to Th_EepromData_Write32[0] and address 139 to
                                 // index 11. The value is sent as 4 bytes, high byte first.
-                                array[3] = 4;
-                                uint num4 = 0U;
-                                num4 = this.Th_EepromData_Write32[this.UpdataEepromDataCount - 128];
-                                array[4] = (byte)(num4 >> 24);
-                                array[5] = (byte)(num4 >> 16);
-                                array[6] = (byte)(num4 >> 8);
-                                array[7] = (byte)(num4 & 255U);
-                                ushort num5 = this.Check_Sum(array, 2, 8);
-                                array[8] = (byte)(num5 >> 8);
-                                array[9] = (byte)num5;
-                                array[10] = 119;
-                                b = 11;
+                                sendbuf[3] = 4;
+                                uint value32 = this.Th_EepromData_Write32[this.UpdataEepromDataCount - 128];
+                                sendbuf[4] = (byte)(value32 >> 24);
+                                sendbuf[5] = (byte)(value32 >> 16);
+                                sendbuf[6] = (byte)(value32 >> 8);
+                                sendbuf[7] = (byte)(value32 & 255U);
+                                ushort check_sum = this.Check_Sum(sendbuf, 2, 8);
+                                sendbuf[8] = (byte)(check_sum >> 8);
+                                sendbuf[9] = (byte)check_sum;
+                                sendbuf[10] = 119;
+                                send_len = 11;
                             } else if (this.UpdataEepromDataCount >= 160 && this.UpdataEepromDataCount <= 162) {
                                 // 160 sends the manufacturer name, 161 the device name and 162 the
                                 // serial number: the count byte and up to 25 characters.
                                 if (this.UpdataEepromDataCount == 160) {
                                     for (int i = 0; i < 26; i++) {
-                                        array2[i] = this.ManufacturerName_write[i];
+                                        name_data[i] = this.ManufacturerName_write[i];
                                     }
                                 } else if (this.UpdataEepromDataCount == 161) {
                                     for (int i = 0; i < 26; i++) {
-                                        array2[i] = this.DeviceName_write[i];
+                                        name_data[i] = this.DeviceName_write[i];
                                     }
                                 } else if (this.UpdataEepromDataCount == 162) {
                                     for (int i = 0; i < 26; i++) {
-                                        array2[i] = (ushort)this.sn_data_u8_write[i];
+                                        name_data[i] = this.sn_data_u8_write[i];
                                     }
                                 }
-                                array[0] = 171;
-                                array[1] = 90;
-                                array[2] = (byte)this.UpdataEepromDataCount;
+                                sendbuf[0] = 171;
+                                sendbuf[1] = 90;
+                                sendbuf[2] = (byte)this.UpdataEepromDataCount;
                                 // Element 0 of each source holds the character count, and that
                                 // count byte is sent as part of the payload. For a 5-character
                                 // name: length 6, payload in bytes 4–9, checksum in bytes 10–11,
                                 // 119 in byte 12, 13 bytes in total.
-                                array[3] = (byte)(array2[0] + 1);
-                                for (int i = 0; i < (int)(array2[0] + 1); i++) {
-                                    array[4 + i] = (byte)array2[i];
+                                sendbuf[3] = (byte)(name_data[0] + 1);
+                                for (int i = 0; i < name_data[0] + 1; i++) {
+                                    sendbuf[4 + i] = (byte)name_data[i];
                                 }
-                                ushort num6 = this.Check_Sum(array, 2, (int)(4 + array[3]));
-                                array[4 + (int)array[3]] = (byte)(num6 >> 8);
-                                array[5 + (int)array[3]] = (byte)num6;
-                                array[6 + (int)array[3]] = 119;
-                                b = (byte)(7 + array[3]);
+                                ushort check_sum = this.Check_Sum(sendbuf, 2, 4 + sendbuf[3]);
+                                sendbuf[4 + sendbuf[3]] = (byte)(check_sum >> 8);
+                                sendbuf[5 + sendbuf[3]] = (byte)check_sum;
+                                sendbuf[6 + sendbuf[3]] = 119;
+                                send_len = (byte)(7 + sendbuf[3]);
                             } else if (this.UpdataEepromDataCount == 176) {
-                                array[0] = 171;
-                                array[1] = 90;
-                                array[2] = (byte)this.UpdataEepromDataCount;
+                                sendbuf[0] = 171;
+                                sendbuf[1] = 90;
+                                sendbuf[2] = (byte)this.UpdataEepromDataCount;
                                 // The payload is 20 bytes: ten values from Th_EDV_Write, two bytes
                                 // each.
-                                array[3] = 20;
+                                sendbuf[3] = 20;
                                 for (int i = 0; i < 10; i++) {
-                                    ushort num = 0;
-                                    num = this.Th_EDV_Write[i];
-                                    array[4 + i * 2] = (byte)(num >> 8);
-                                    array[5 + i * 2] = (byte)(num & 255);
+                                    ushort value = this.Th_EDV_Write[i];
+                                    sendbuf[4 + i * 2] = (byte)(value >> 8);
+                                    sendbuf[5 + i * 2] = (byte)(value & 255);
                                 }
-                                ushort num7 = this.Check_Sum(array, 2, (int)(array[3] + 4));
-                                array[24] = (byte)(num7 >> 8);
-                                array[25] = (byte)num7;
-                                array[26] = 119;
-                                b = 27;
+                                ushort check_sum = this.Check_Sum(sendbuf, 2, sendbuf[3] + 4);
+                                sendbuf[24] = (byte)(check_sum >> 8);
+                                sendbuf[25] = (byte)check_sum;
+                                sendbuf[26] = 119;
+                                send_len = 27;
                             } else if (this.UpdataEepromDataCount == 177) {
-                                array[0] = 171;
-                                array[1] = 90;
-                                array[2] = (byte)this.UpdataEepromDataCount;
-                                array[3] = 5;
+                                sendbuf[0] = 171;
+                                sendbuf[1] = 90;
+                                sendbuf[2] = (byte)this.UpdataEepromDataCount;
+                                sendbuf[3] = 5;
                                 // Each Th_OTHER_Write value is cut to its low byte, so anything
                                 // above 255 loses its upper bits.
-                                array[4] = (byte)this.Th_OTHER_Write[0];
-                                array[5] = (byte)this.Th_OTHER_Write[1];
-                                array[6] = (byte)this.Th_OTHER_Write[2];
-                                array[7] = (byte)this.Th_OTHER_Write[3];
-                                array[8] = (byte)this.Th_OTHER_Write[4];
-                                ushort num8 = this.Check_Sum(array, 2, 9);
-                                array[9] = (byte)(num8 >> 8);
-                                array[10] = (byte)num8;
-                                array[11] = 119;
-                                b = 12;
+                                sendbuf[4] = (byte)this.Th_OTHER_Write[0];
+                                sendbuf[5] = (byte)this.Th_OTHER_Write[1];
+                                sendbuf[6] = (byte)this.Th_OTHER_Write[2];
+                                sendbuf[7] = (byte)this.Th_OTHER_Write[3];
+                                sendbuf[8] = (byte)this.Th_OTHER_Write[4];
+                                ushort check_sum = this.Check_Sum(sendbuf, 2, 9);
+                                sendbuf[9] = (byte)(check_sum >> 8);
+                                sendbuf[10] = (byte)check_sum;
+                                sendbuf[11] = 119;
+                                send_len = 12;
                             }
                         } else if (this.write_eep_step == 2) {
                             // Sent after the data frames. It uses command 237 with an empty
                             // payload, where the read path uses 238.
-                            array[0] = 171;
-                            array[1] = 90;
-                            array[2] = 237;
-                            array[3] = 0;
-                            ushort num = this.Check_Sum(array, 2, 4);
-                            array[4] = (byte)(num >> 8);
-                            array[5] = (byte)num;
-                            array[6] = 119;
-                            b = 7;
+                            sendbuf[0] = 171;
+                            sendbuf[1] = 90;
+                            sendbuf[2] = 237;
+                            sendbuf[3] = 0;
+                            ushort check_sum = this.Check_Sum(sendbuf, 2, 4);
+                            sendbuf[4] = (byte)(check_sum >> 8);
+                            sendbuf[5] = (byte)check_sum;
+                            sendbuf[6] = 119;
+                            send_len = 7;
                         }
 
                         try {
-                            this.serialPort1.Write(array, 0, (int)b);
-                        } catch (InvalidOperationException ex2) {
-                            MessageBox.Show(null, ex2.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            this.serialPort1.Write(sendbuf, 0, send_len);
+                        } catch (InvalidOperationException ex) {
+                            MessageBox.Show(null, ex.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                         Thread.Sleep(10);
                     } else if (this.quick_sleep_f == 1) {
-                        array[0] = 171;
-                        array[1] = 90;
-                        array[2] = 227;
-                        array[3] = 0;
-                        ushort num = this.Check_Sum(array, 2, 4);
-                        array[4] = (byte)(num >> 8);
-                        array[5] = (byte)num;
-                        array[6] = 119;
-                        b = 7;
+                        sendbuf[0] = 171;
+                        sendbuf[1] = 90;
+                        sendbuf[2] = 227;
+                        sendbuf[3] = 0;
+                        ushort check_sum = this.Check_Sum(sendbuf, 2, 4);
+                        sendbuf[4] = (byte)(check_sum >> 8);
+                        sendbuf[5] = (byte)check_sum;
+                        sendbuf[6] = 119;
+                        send_len = 7;
 
                         try {
-                            this.serialPort1.Write(array, 0, (int)b);
-                        } catch (InvalidOperationException ex3) {
-                            MessageBox.Show(null, ex3.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            this.serialPort1.Write(sendbuf, 0, send_len);
+                        } catch (InvalidOperationException ex) {
+                            MessageBox.Show(null, ex.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                         Thread.Sleep(10);
                     } else if (this.set_remain_capa_f == 1) {
-                        array[0] = 171;
-                        array[1] = 90;
-                        array[2] = 224;
-                        array[3] = 4;
+                        sendbuf[0] = 171;
+                        sendbuf[1] = 90;
+                        sendbuf[2] = 224;
+                        sendbuf[3] = 4;
                         // The text box is parsed again on every resend. Empty or non-numeric text
                         // drops the request and is reported.
-                        uint num9;
+                        uint remain_capa;
                         try {
-                            num9 = Convert.ToUInt32(this.autotest_rmwrite_text.Text);
-                        } catch (Exception ex9) {
+                            remain_capa = Convert.ToUInt32(this.autotest_rmwrite_text.Text);
+                        } catch (Exception ex) {
                             this.set_remain_capa_f = 0;
-                            MessageBox.Show(null, ex9.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            MessageBox.Show(null, ex.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             return;
                         }
-                        array[4] = (byte)(num9 >> 24);
-                        array[5] = (byte)(num9 >> 16);
-                        array[6] = (byte)(num9 >> 8);
-                        array[7] = (byte)(num9 & 255U);
-                        ushort num10 = this.Check_Sum(array, 2, (int)(array[3] + 4));
-                        array[8] = (byte)(num10 >> 8);
-                        array[9] = (byte)num10;
-                        array[10] = 119;
-                        b = 11;
+                        sendbuf[4] = (byte)(remain_capa >> 24);
+                        sendbuf[5] = (byte)(remain_capa >> 16);
+                        sendbuf[6] = (byte)(remain_capa >> 8);
+                        sendbuf[7] = (byte)(remain_capa & 255U);
+                        ushort check_sum = this.Check_Sum(sendbuf, 2, sendbuf[3] + 4);
+                        sendbuf[8] = (byte)(check_sum >> 8);
+                        sendbuf[9] = (byte)check_sum;
+                        sendbuf[10] = 119;
+                        send_len = 11;
 
                         try {
-                            this.serialPort1.Write(array, 0, (int)b);
-                        } catch (InvalidOperationException ex4) {
-                            MessageBox.Show(null, ex4.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            this.serialPort1.Write(sendbuf, 0, send_len);
+                        } catch (InvalidOperationException ex) {
+                            MessageBox.Show(null, ex.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                         Thread.Sleep(10);
                     } else if (this.clear_open_pack_cnt_f == 1) {
-                        array[0] = 171;
-                        array[1] = 90;
-                        array[2] = 228;
-                        array[3] = 0;
-                        ushort num = this.Check_Sum(array, 2, 4);
-                        array[4] = (byte)(num >> 8);
-                        array[5] = (byte)num;
-                        array[6] = 119;
-                        b = 7;
+                        sendbuf[0] = 171;
+                        sendbuf[1] = 90;
+                        sendbuf[2] = 228;
+                        sendbuf[3] = 0;
+                        ushort check_sum = this.Check_Sum(sendbuf, 2, 4);
+                        sendbuf[4] = (byte)(check_sum >> 8);
+                        sendbuf[5] = (byte)check_sum;
+                        sendbuf[6] = 119;
+                        send_len = 7;
 
                         try {
-                            this.serialPort1.Write(array, 0, (int)b);
-                        } catch (InvalidOperationException ex5) {
-                            MessageBox.Show(null, ex5.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            this.serialPort1.Write(sendbuf, 0, send_len);
+                        } catch (InvalidOperationException ex) {
+                            MessageBox.Show(null, ex.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                         Thread.Sleep(10);
                     } else if (this.offset_voltemp_f == 1) {
@@ -309,125 +307,122 @@ namespace IAP_Update
                         // with entries 0–19, 193 with entry 20, 194 with entry 21, and 198 with
                         // entries 22–29. Th_OffSet_Uint16_Write needs at least 30 entries.
                         if (this.offset_voltemp_step == 0) {
-                            array[0] = 171;
-                            array[1] = 90;
-                            array[2] = 2;
-                            array[3] = 2;
-                            array[4] = 86;
-                            array[5] = 120;
-                            array[6] = byte.MaxValue;
-                            array[7] = 46;
-                            array[8] = 119;
-                            b = 9;
+                            sendbuf[0] = 171;
+                            sendbuf[1] = 90;
+                            sendbuf[2] = 2;
+                            sendbuf[3] = 2;
+                            sendbuf[4] = 86;
+                            sendbuf[5] = 120;
+                            sendbuf[6] = 255;
+                            sendbuf[7] = 46;
+                            sendbuf[8] = 119;
+                            send_len = 9;
                         } else if (this.offset_voltemp_step == 1) {
-                            array[0] = 171;
-                            array[1] = 90;
-                            array[2] = 192;
-                            array[3] = 40;
+                            sendbuf[0] = 171;
+                            sendbuf[1] = 90;
+                            sendbuf[2] = 192;
+                            sendbuf[3] = 40;
                             // Twenty 16-bit values make the 40-byte payload stated in byte 3.
                             for (int i = 0; i < 20; i++) {
-                                ushort num = 0;
-                                num = this.Th_OffSet_Uint16_Write[i];
-                                array[4 + i * 2] = (byte)(num >> 8);
-                                array[5 + i * 2] = (byte)(num & 255);
+                                ushort value = this.Th_OffSet_Uint16_Write[i];
+                                sendbuf[4 + i * 2] = (byte)(value >> 8);
+                                sendbuf[5 + i * 2] = (byte)(value & 255);
                             }
-                            ushort num11 = this.Check_Sum(array, 2, 44);
-                            array[44] = (byte)(num11 >> 8);
-                            array[45] = (byte)num11;
-                            array[46] = 119;
-                            b = 47;
+                            ushort check_sum = this.Check_Sum(sendbuf, 2, 44);
+                            sendbuf[44] = (byte)(check_sum >> 8);
+                            sendbuf[45] = (byte)check_sum;
+                            sendbuf[46] = 119;
+                            send_len = 47;
                         } else if (this.offset_voltemp_step == 2) {
-                            array[0] = 171;
-                            array[1] = 90;
-                            array[2] = 193;
-                            array[3] = 2;
-                            ushort num = 0;
-                            num = this.Th_OffSet_Uint16_Write[20];
-                            array[4] = (byte)(num >> 8);
-                            array[5] = (byte)(num & 255);
-                            ushort num12 = this.Check_Sum(array, 2, 6);
-                            array[6] = (byte)(num12 >> 8);
-                            array[7] = (byte)num12;
-                            array[8] = 119;
-                            b = 9;
+                            sendbuf[0] = 171;
+                            sendbuf[1] = 90;
+                            sendbuf[2] = 193;
+                            sendbuf[3] = 2;
+                            ushort value = this.Th_OffSet_Uint16_Write[20];
+                            sendbuf[4] = (byte)(value >> 8);
+                            sendbuf[5] = (byte)(value & 255);
+                            ushort check_sum = this.Check_Sum(sendbuf, 2, 6);
+                            sendbuf[6] = (byte)(check_sum >> 8);
+                            sendbuf[7] = (byte)check_sum;
+                            sendbuf[8] = 119;
+                            send_len = 9;
                         } else if (this.offset_voltemp_step == 3) {
-                            array[0] = 171;
-                            array[1] = 90;
-                            array[2] = 194;
-                            array[3] = 2;
-                            ushort num = 0;
-                            num = this.Th_OffSet_Uint16_Write[21];
-                            array[4] = (byte)(num >> 8);
-                            array[5] = (byte)(num & 255);
-                            ushort num13 = this.Check_Sum(array, 2, 6);
-                            array[6] = (byte)(num13 >> 8);
-                            array[7] = (byte)num13;
-                            array[8] = 119;
-                            b = 9;
+                            sendbuf[0] = 171;
+                            sendbuf[1] = 90;
+                            sendbuf[2] = 194;
+                            sendbuf[3] = 2;
+                            ushort value = this.Th_OffSet_Uint16_Write[21];
+                            sendbuf[4] = (byte)(value >> 8);
+                            sendbuf[5] = (byte)(value & 255);
+                            ushort check_sum = this.Check_Sum(sendbuf, 2, 6);
+                            sendbuf[6] = (byte)(check_sum >> 8);
+                            sendbuf[7] = (byte)check_sum;
+                            sendbuf[8] = 119;
+                            send_len = 9;
                         } else if (this.offset_voltemp_step == 4) {
-                            array[0] = 171;
-                            array[1] = 90;
-                            array[2] = 198;
-                            array[3] = 16;
+                            sendbuf[0] = 171;
+                            sendbuf[1] = 90;
+                            sendbuf[2] = 198;
+                            sendbuf[3] = 16;
                             for (int i = 0; i < 8; i++) {
-                                ushort num = 0;
+                                ushort value = 0;
                                 // Step 4 continues from index 22, so the eight values are entries
                                 // 22 to 29.
-                                num = this.Th_OffSet_Uint16_Write[22 + i];
-                                array[4 + i * 2] = (byte)(num >> 8);
-                                array[5 + i * 2] = (byte)(num & 255);
+                                value = this.Th_OffSet_Uint16_Write[22 + i];
+                                sendbuf[4 + i * 2] = (byte)(value >> 8);
+                                sendbuf[5 + i * 2] = (byte)(value & 255);
                             }
-                            ushort num14 = this.Check_Sum(array, 2, 20);
-                            array[20] = (byte)(num14 >> 8);
-                            array[21] = (byte)num14;
-                            array[22] = 119;
-                            b = 23;
+                            ushort check_sum = this.Check_Sum(sendbuf, 2, 20);
+                            sendbuf[20] = (byte)(check_sum >> 8);
+                            sendbuf[21] = (byte)check_sum;
+                            sendbuf[22] = 119;
+                            send_len = 23;
                         }
 
                         try {
-                            this.serialPort1.Write(array, 0, (int)b);
-                        } catch (InvalidOperationException ex6) {
-                            MessageBox.Show(null, ex6.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            this.serialPort1.Write(sendbuf, 0, send_len);
+                        } catch (InvalidOperationException ex) {
+                            MessageBox.Show(null, ex.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                         Thread.Sleep(10);
                     } else if (this.offset_idlecur_f == 1) {
-                        array[0] = 171;
-                        array[1] = 90;
-                        array[2] = 197;
-                        array[3] = 0;
-                        ushort num = this.Check_Sum(array, 2, 4);
-                        array[4] = (byte)(num >> 8);
-                        array[5] = (byte)num;
-                        array[6] = 119;
-                        b = 7;
+                        sendbuf[0] = 171;
+                        sendbuf[1] = 90;
+                        sendbuf[2] = 197;
+                        sendbuf[3] = 0;
+                        ushort check_sum = this.Check_Sum(sendbuf, 2, 4);
+                        sendbuf[4] = (byte)(check_sum >> 8);
+                        sendbuf[5] = (byte)check_sum;
+                        sendbuf[6] = 119;
+                        send_len = 7;
 
                         try {
-                            this.serialPort1.Write(array, 0, (int)b);
-                        } catch (InvalidOperationException ex7) {
-                            MessageBox.Show(null, ex7.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            this.serialPort1.Write(sendbuf, 0, send_len);
+                        } catch (InvalidOperationException ex) {
+                            MessageBox.Show(null, ex.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                         Thread.Sleep(10);
                     } else if (this.offset_cur_f == 1) {
-                        array[0] = 171;
-                        array[1] = 90;
-                        array[2] = 196;
-                        array[3] = 4;
+                        sendbuf[0] = 171;
+                        sendbuf[1] = 90;
+                        sendbuf[2] = 196;
+                        sendbuf[3] = 4;
                         // Only element 1 of Th_OffSet_Cur_Write is sent, as 4 bytes, high byte
                         // first.
-                        array[4] = (byte)(this.Th_OffSet_Cur_Write[1] >> 24);
-                        array[5] = (byte)(this.Th_OffSet_Cur_Write[1] >> 16);
-                        array[6] = (byte)(this.Th_OffSet_Cur_Write[1] >> 8);
-                        array[7] = (byte)this.Th_OffSet_Cur_Write[1];
-                        ushort num = this.Check_Sum(array, 2, 8);
-                        array[8] = (byte)(num >> 8);
-                        array[9] = (byte)num;
-                        array[10] = 119;
-                        b = 11;
+                        sendbuf[4] = (byte)(this.Th_OffSet_Cur_Write[1] >> 24);
+                        sendbuf[5] = (byte)(this.Th_OffSet_Cur_Write[1] >> 16);
+                        sendbuf[6] = (byte)(this.Th_OffSet_Cur_Write[1] >> 8);
+                        sendbuf[7] = (byte)this.Th_OffSet_Cur_Write[1];
+                        ushort check_sum = this.Check_Sum(sendbuf, 2, 8);
+                        sendbuf[8] = (byte)(check_sum >> 8);
+                        sendbuf[9] = (byte)check_sum;
+                        sendbuf[10] = 119;
+                        send_len = 11;
 
                         try {
-                            this.serialPort1.Write(array, 0, (int)b);
-                        } catch (InvalidOperationException ex8) {
-                            MessageBox.Show(null, ex8.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            this.serialPort1.Write(sendbuf, 0, send_len);
+                        } catch (InvalidOperationException ex) {
+                            MessageBox.Show(null, ex.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                         Thread.Sleep(10);
                     } else {
@@ -442,20 +437,20 @@ namespace IAP_Update
                         if (this.send_cmd_loop == 0) {
                             // nRevBuffCount2 is reset before each poll command is sent.
                             this.nRevBuffCount2 = 0;
-                            array[0] = 171;
-                            array[1] = 165;
-                            array[2] = 3;
-                            array[3] = 0;
+                            sendbuf[0] = 171;
+                            sendbuf[1] = 165;
+                            sendbuf[2] = 3;
+                            sendbuf[3] = 0;
                             // Like the opening frames, the bytes before the 119 are literals
                             // rather than Check_Sum output.
-                            array[4] = byte.MaxValue;
-                            array[5] = 253;
-                            array[6] = 119;
+                            sendbuf[4] = 255;
+                            sendbuf[5] = 253;
+                            sendbuf[6] = 119;
 
                             try {
-                                this.serialPort1.Write(array, 0, 7);
-                            } catch (InvalidOperationException ex9) {
-                                MessageBox.Show(null, ex9.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                this.serialPort1.Write(sendbuf, 0, 7);
+                            } catch (InvalidOperationException ex) {
+                                MessageBox.Show(null, ex.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             }
                             Thread.Sleep(10);
                             this.send_cmd_loop = 1;
@@ -463,18 +458,18 @@ namespace IAP_Update
                         }
                         if (this.send_cmd_loop == 1) {
                             this.nRevBuffCount2 = 0;
-                            array[0] = 171;
-                            array[1] = 165;
-                            array[2] = 4;
-                            array[3] = 0;
-                            array[4] = byte.MaxValue;
-                            array[5] = 252;
-                            array[6] = 119;
+                            sendbuf[0] = 171;
+                            sendbuf[1] = 165;
+                            sendbuf[2] = 4;
+                            sendbuf[3] = 0;
+                            sendbuf[4] = 255;
+                            sendbuf[5] = 252;
+                            sendbuf[6] = 119;
 
                             try {
-                                this.serialPort1.Write(array, 0, 7);
-                            } catch (InvalidOperationException ex10) {
-                                MessageBox.Show(null, ex10.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                this.serialPort1.Write(sendbuf, 0, 7);
+                            } catch (InvalidOperationException ex) {
+                                MessageBox.Show(null, ex.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             }
                             Thread.Sleep(10);
                             this.send_cmd_loop = 2;
@@ -482,18 +477,18 @@ namespace IAP_Update
                         }
                         if (this.send_cmd_loop == 2) {
                             this.nRevBuffCount2 = 0;
-                            array[0] = 171;
-                            array[1] = 165;
-                            array[2] = 162;
-                            array[3] = 0;
-                            array[4] = byte.MaxValue;
-                            array[5] = 94;
-                            array[6] = 119;
+                            sendbuf[0] = 171;
+                            sendbuf[1] = 165;
+                            sendbuf[2] = 162;
+                            sendbuf[3] = 0;
+                            sendbuf[4] = 255;
+                            sendbuf[5] = 94;
+                            sendbuf[6] = 119;
 
                             try {
-                                this.serialPort1.Write(array, 0, 7);
-                            } catch (InvalidOperationException ex11) {
-                                MessageBox.Show(null, ex11.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                this.serialPort1.Write(sendbuf, 0, 7);
+                            } catch (InvalidOperationException ex) {
+                                MessageBox.Show(null, ex.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             }
                             Thread.Sleep(10);
                             this.send_cmd_loop = 3;
@@ -501,18 +496,18 @@ namespace IAP_Update
                         }
                         if (this.send_cmd_loop == 3) {
                             this.nRevBuffCount2 = 0;
-                            array[0] = 171;
-                            array[1] = 165;
-                            array[2] = 170;
-                            array[3] = 0;
-                            array[4] = byte.MaxValue;
-                            array[5] = 86;
-                            array[6] = 119;
+                            sendbuf[0] = 171;
+                            sendbuf[1] = 165;
+                            sendbuf[2] = 170;
+                            sendbuf[3] = 0;
+                            sendbuf[4] = 255;
+                            sendbuf[5] = 86;
+                            sendbuf[6] = 119;
 
                             try {
-                                this.serialPort1.Write(array, 0, 7);
-                            } catch (InvalidOperationException ex12) {
-                                MessageBox.Show(null, ex12.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                this.serialPort1.Write(sendbuf, 0, 7);
+                            } catch (InvalidOperationException ex) {
+                                MessageBox.Show(null, ex.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             }
                             Thread.Sleep(10);
                             // This is the last command in the cycle, so the next tick starts over
@@ -622,8 +617,7 @@ namespace IAP_Update
         /// changes.
         /// </summary>
         private ushort Write_eeprom_Data_YesOrNo(string intodata_strtemp, ushort intodata_maxlimit, ushort intodata_minlimit) {
-            ushort result = 0;
-            result = Convert.ToUInt16(intodata_strtemp);
+            ushort result = Convert.ToUInt16(intodata_strtemp);
             if (result <= intodata_maxlimit && result >= intodata_minlimit) {
                 this.Th_EepromData_Correct_count += 1;
                 return result;
@@ -639,9 +633,8 @@ namespace IAP_Update
         /// truncated. For example, 12345 is checked as 12345 and stored as 1234.
         /// </summary>
         private uint Write_eeprom_Data_YesOrNo_32(string intodata_strtemp, uint intodata_maxlimit, ushort intodata_minlimit) {
-            uint result = 0U;
-            result = Convert.ToUInt32(intodata_strtemp);
-            if (result <= intodata_maxlimit && result >= (uint)intodata_minlimit) {
+            uint result = Convert.ToUInt32(intodata_strtemp);
+            if (result <= intodata_maxlimit && result >= intodata_minlimit) {
                 this.Th_EepromData_Correct_count += 1;
                 result /= 10U;
                 return result;
@@ -660,10 +653,10 @@ namespace IAP_Update
         private ushort Write_eeprom_DataNarrow_YesOrNo(string intodata_strtemp, ushort intodata_maxlimit, ushort intodata_minlimit) {
             uint result = Convert.ToUInt32(intodata_strtemp);
             result /= 10U;
-            ushort num = (ushort)result;
-            if (num <= intodata_maxlimit && num >= intodata_minlimit) {
+            ushort stored = (ushort)result;
+            if (stored <= intodata_maxlimit && stored >= intodata_minlimit) {
                 this.Th_EepromData_Correct_count += 1;
-                return num;
+                return stored;
             }
             this.Th_EepromData_Err_count += 1;
             this.Th_EepromDataErrStrTotal += "  ";
@@ -676,8 +669,8 @@ namespace IAP_Update
         /// rounds, so a float product just under a whole number ends up one lower.
         /// </summary>
         private ushort Write_eeprom_DataEnlarge_YesOrNo(string intodata_strtemp, ushort intodata_maxlimit, ushort intodata_minlimit) {
-            float num = Convert.ToSingle(intodata_strtemp);
-            ushort result = (ushort)(num * 100f);
+            float value = Convert.ToSingle(intodata_strtemp);
+            ushort result = (ushort)(value * 100f);
             if (result <= intodata_maxlimit && result >= intodata_minlimit) {
                 this.Th_EepromData_Correct_count += 1;
                 return result;
@@ -696,10 +689,10 @@ namespace IAP_Update
             short result = Convert.ToInt16(intodata_strtemp);
             result *= 10;
             result += 2731;
-            ushort num = (ushort)result;
-            if (num <= intodata_maxlimit && num >= intodata_minlimit) {
+            ushort stored = (ushort)result;
+            if (stored <= intodata_maxlimit && stored >= intodata_minlimit) {
                 this.Th_EepromData_Correct_count += 1;
-                return num;
+                return stored;
             }
             this.Th_EepromData_Err_count += 1;
             this.Th_EepromDataErrStrTotal += "  ";
@@ -714,44 +707,41 @@ namespace IAP_Update
         /// </summary>
         private ushort write_eeprom_data_manufacture_date() {
             this.manufacture_date_Write = 0;
-            string text = this.year_set_text.Text;
-            ushort num = Convert.ToUInt16(text);
+            ushort field = Convert.ToUInt16(this.year_set_text.Text);
             // Only years 2001–2099 are accepted, giving an offset of 1–99, which fits the 7-bit
             // field.
-            if (num > 2000 && num < 2100) {
-                num -= 2000;
+            if (field > 2000 && field < 2100) {
+                field -= 2000;
                 this.Th_EepromData_Correct_count += 1;
             } else {
-                num = 0;
+                field = 0;
                 this.Th_EepromData_Err_count += 1;
                 this.Th_EepromDataErrStrTotal += "  ";
                 this.Th_EepromDataErrStrTotal += this.year_set_text.Text;
             }
-            num <<= 9;
-            this.manufacture_date_Write |= num;
-            text = this.month_set_text.Text;
-            num = Convert.ToUInt16(text);
-            if (num <= 12 && num >= 1) {
+            field <<= 9;
+            this.manufacture_date_Write |= field;
+            field = Convert.ToUInt16(this.month_set_text.Text);
+            if (field <= 12 && field >= 1) {
                 this.Th_EepromData_Correct_count += 1;
             } else {
                 this.Th_EepromData_Err_count += 1;
                 this.Th_EepromDataErrStrTotal += "  ";
                 this.Th_EepromDataErrStrTotal += this.month_set_text.Text;
-                num = 0;
+                field = 0;
             }
-            num <<= 5;
-            this.manufacture_date_Write |= num;
-            text = this.day_set_text.Text;
-            num = Convert.ToUInt16(text);
-            if (num <= 31 && num >= 1) {
+            field <<= 5;
+            this.manufacture_date_Write |= field;
+            field = Convert.ToUInt16(this.day_set_text.Text);
+            if (field <= 31 && field >= 1) {
                 this.Th_EepromData_Correct_count += 1;
             } else {
                 this.Th_EepromData_Err_count += 1;
                 this.Th_EepromDataErrStrTotal += "  ";
                 this.Th_EepromDataErrStrTotal += this.day_set_text.Text;
-                num = 0;
+                field = 0;
             }
-            this.manufacture_date_Write |= num;
+            this.manufacture_date_Write |= field;
             return this.manufacture_date_Write;
         }
 
@@ -816,19 +806,13 @@ namespace IAP_Update
         private ushort current_config_Check() {
             // With nothing selected, SelectedIndex is −1, which sets every bit of the masked
             // field.
-            int selectedIndex = this.dis_cur2_comboBox.SelectedIndex;
-            this.HardWare_Current_DC_set = (ushort)selectedIndex;
-            selectedIndex = this.dis_cur2_delay_comboBox.SelectedIndex;
-            this.HardWare_Current_DC_delay = (ushort)selectedIndex;
-            this.HardWare_Current_DC = 0;
+            this.HardWare_Current_DC_set = (ushort)this.dis_cur2_comboBox.SelectedIndex;
+            this.HardWare_Current_DC_delay = (ushort)this.dis_cur2_delay_comboBox.SelectedIndex;
             this.HardWare_Current_DC = (ushort)(this.HardWare_Current_DC_delay & 7);
             this.HardWare_Current_DC <<= 4;
             this.HardWare_Current_DC |= (ushort)(this.HardWare_Current_DC_set & 15);
-            selectedIndex = this.short_cur_comboBox.SelectedIndex;
-            this.HardWare_Current_SC_set = (ushort)selectedIndex;
-            selectedIndex = this.short_cur_delay_comboBox.SelectedIndex;
-            this.HardWare_Current_SC_delay = (ushort)selectedIndex;
-            this.HardWare_Current_SC = 0;
+            this.HardWare_Current_SC_set = (ushort)this.short_cur_comboBox.SelectedIndex;
+            this.HardWare_Current_SC_delay = (ushort)this.short_cur_delay_comboBox.SelectedIndex;
             this.HardWare_Current_SC = (ushort)(this.HardWare_Current_SC_delay & 3);
             this.HardWare_Current_SC <<= 3;
             this.HardWare_Current_SC |= (ushort)(this.HardWare_Current_SC_set & 7);
@@ -837,9 +821,7 @@ namespace IAP_Update
             } else {
                 this.HardWare_Current_SC &= 127;
             }
-            ushort result = 0;
-            result = this.HardWare_Current_SC;
-            result = (ushort)(result << 8);
+            ushort result = (ushort)(this.HardWare_Current_SC << 8);
             result |= this.HardWare_Current_DC;
             return result;
         }
@@ -849,17 +831,10 @@ namespace IAP_Update
         /// 1 give 128 | 16 = 144. Ov stays in bits 4–5 only while its index is below 4.
         /// </summary>
         private ushort HardWareCelldelay_config_Check() {
-            int selectedIndex = this.HardWare_CellDelay2_comboBox.SelectedIndex;
-            this.HardWare_CellDelay_Uv = (ushort)selectedIndex;
-            selectedIndex = this.HardWare_CellDelay1_comboBox.SelectedIndex;
-            this.HardWare_CellDelay_Ov = (ushort)selectedIndex;
-            ushort result = 0;
-            result = this.HardWare_CellDelay_Uv;
-            result = (ushort)(result << 6);
-            ushort num = 0;
-            num = this.HardWare_CellDelay_Ov;
-            num = (ushort)(num << 4);
-            result |= num;
+            this.HardWare_CellDelay_Uv = (ushort)this.HardWare_CellDelay2_comboBox.SelectedIndex;
+            this.HardWare_CellDelay_Ov = (ushort)this.HardWare_CellDelay1_comboBox.SelectedIndex;
+            ushort result = (ushort)(this.HardWare_CellDelay_Uv << 6);
+            result |= (ushort)(this.HardWare_CellDelay_Ov << 4);
             return result;
         }
 
@@ -870,7 +845,6 @@ namespace IAP_Update
         /// </summary>
         private void BarCode_write_Check(string intodata_strtemp) {
             int length = intodata_strtemp.Length;
-            string text = intodata_strtemp;
             if (length > 25 || length == 0) {
                 this.Th_EepromData_Err_count += 1;
                 this.Th_EepromDataErrStrTotal += "  ";
@@ -880,9 +854,9 @@ namespace IAP_Update
                     this.BarCode_temp[i] = 0;
                 }
                 this.BarCode_temp[0] = Convert.ToByte(length);
-                for (int i = 0; i < (int)this.BarCode_temp[0]; i++) {
+                for (int i = 0; i < this.BarCode_temp[0]; i++) {
                     // A character above 255 makes Convert.ToByte throw OverflowException.
-                    char value = Convert.ToChar(text.Substring(i, 1));
+                    char value = Convert.ToChar(intodata_strtemp.Substring(i, 1));
                     this.BarCode_temp[i + 1] = Convert.ToByte(value);
                 }
                 this.Th_EepromData_Correct_count += 1;
