@@ -218,12 +218,12 @@ namespace IAP_Update
 
         private void frmIAPUpdate_Load(object sender, EventArgs e)
         {
-            int num1 = 0;
+            int i = 0;
             string[] portNames = System.IO.Ports.SerialPort.GetPortNames();
             // Names sort as strings, so COM10 comes before COM2. The last name in this order is
             // preselected. With no ports nothing is, and the port keeps its default name.
             System.Array.Sort<string>(portNames);
-            this.cboPortName.Items.AddRange((object[])portNames);
+            this.cboPortName.Items.AddRange(portNames);
             this.cboPortName.SelectedIndex = portNames.Length - 1;
             if (this.serialPort1.IsOpen) this.serialPort1.Close();
             if (this.cboPortName.Text != "") this.serialPort1.PortName = this.cboPortName.Text;
@@ -265,14 +265,14 @@ namespace IAP_Update
             // Column order must match the order values are added to each row: 12 summary columns,
             // 32 cells, 4 temperatures, then MOS, protection, balance state and balance current,
             // 53 in all.
-            for (num1 = 0; num1 < 32; ++num1)
+            for (i = 0; i < 32; ++i)
             {
-                this.listView1.Columns.Add("Cell_" + (num1 + 1), 70, HorizontalAlignment.Center);
+                this.listView1.Columns.Add("Cell_" + (i + 1), 70, HorizontalAlignment.Center);
             }
 
-            for (num1 = 0; num1 < 4; ++num1)
+            for (i = 0; i < 4; ++i)
             {
-                this.listView1.Columns.Add("Temp温度_" + (num1 + 1), 70, HorizontalAlignment.Center);
+                this.listView1.Columns.Add("Temp温度_" + (i + 1), 70, HorizontalAlignment.Center);
             }
 
             this.listView1.Columns.Add("Chg充电mos", 100, HorizontalAlignment.Center);
@@ -308,14 +308,14 @@ namespace IAP_Update
             this.listView2.Columns.Add("Cycle循环次数", 60, System.Windows.Forms.HorizontalAlignment.Center);
 
             // Same layout as listView1 but without the balance current column, 52 in all.
-            for (num1 = 0; num1 < 32; ++num1)
+            for (i = 0; i < 32; ++i)
             {
-                this.listView2.Columns.Add("Cell_" + (num1 + 1), 70, System.Windows.Forms.HorizontalAlignment.Center);
+                this.listView2.Columns.Add("Cell_" + (i + 1), 70, System.Windows.Forms.HorizontalAlignment.Center);
             }
 
-            for (num1 = 0; num1 < 4; ++num1)
+            for (i = 0; i < 4; ++i)
             {
-                this.listView2.Columns.Add("Temp温度_" + (num1 + 1), 70, System.Windows.Forms.HorizontalAlignment.Center);
+                this.listView2.Columns.Add("Temp温度_" + (i + 1), 70, System.Windows.Forms.HorizontalAlignment.Center);
             }
 
             this.listView2.Columns.Add("Chg充电mos", 100, System.Windows.Forms.HorizontalAlignment.Center);
@@ -623,8 +623,8 @@ namespace IAP_Update
         private void Factory_mode_received_Read()
         {
             ushort ttemp;
-            int num;
-            int num2;
+            int slot;
+            int k;
 
             if (this.Rev_Ok_Flag2 == true)
             {
@@ -683,8 +683,8 @@ namespace IAP_Update
                         ttemp <<= 8;
                         ttemp |= RecieveBuf[5];
                         // Registers 16 to 18 fill slots 0 to 2 (register minus 16).
-                        num = Convert.ToInt32(this.RecieveBuf[1] - 16);
-                        Th_EepromData_Read[num] = ttemp;
+                        slot = Convert.ToInt32(this.RecieveBuf[1] - 16);
+                        Th_EepromData_Read[slot] = ttemp;
                         this.UpdataEepromDataCount = (ushort)(this.UpdataEepromDataCount + 1);
                         this.UpdataEepromSuccessCount = (ushort)(this.UpdataEepromSuccessCount + 1);
                         // After register 18 the expected register jumps to 32. Since 32 − 29 = 3,
@@ -701,8 +701,8 @@ namespace IAP_Update
                         ttemp <<= 8;
                         ttemp |= RecieveBuf[5];
                         // Registers 32 to 98 fill slots 3 to 69, directly after the first range.
-                        num = Convert.ToInt32(this.RecieveBuf[1] - 29);
-                        Th_EepromData_Read[num] = ttemp;
+                        slot = Convert.ToInt32(this.RecieveBuf[1] - 29);
+                        Th_EepromData_Read[slot] = ttemp;
                         this.UpdataEepromDataCount = (ushort)(this.UpdataEepromDataCount + 1);
                         this.UpdataEepromSuccessCount = (ushort)(this.UpdataEepromSuccessCount + 1);
                         if (this.UpdataEepromDataCount == 0x63)//33*3
@@ -718,8 +718,8 @@ namespace IAP_Update
                         ttemp |= RecieveBuf[5];
                         // Registers 128 to 139 fill slots 0 to 11 of the 32-bit array. Each slot
                         // receives only the two bytes at offsets 4 and 5, high byte first.
-                        num = Convert.ToInt32(this.RecieveBuf[1] - 128);
-                        Th_EepromData_Read32[num] = ttemp;
+                        slot = Convert.ToInt32(this.RecieveBuf[1] - 128);
+                        Th_EepromData_Read32[slot] = ttemp;
                         this.UpdataEepromDataCount = (ushort)(this.UpdataEepromDataCount + 1);
                         this.UpdataEepromSuccessCount = (ushort)(this.UpdataEepromSuccessCount + 1);
                         if (this.UpdataEepromDataCount == 0x8c)//128+12
@@ -731,9 +731,9 @@ namespace IAP_Update
                     {
                         // Copying starts at RecieveBuf[3], so element 0 holds the length byte and
                         // the text follows from element 1. At most 25 characters are kept.
-                        for (num2 = 0; num2 < (this.RecieveBuf[3] + 1) && num2 < ManufacturerName_read.Length; ++num2)
+                        for (k = 0; k < (this.RecieveBuf[3] + 1) && k < ManufacturerName_read.Length; ++k)
                         {
-                            ManufacturerName_read[num2] = RecieveBuf[3 + num2];
+                            ManufacturerName_read[k] = RecieveBuf[3 + k];
                         }
                         this.UpdataEepromSuccessCount = (ushort)(this.UpdataEepromSuccessCount + 1);
                         this.UpdataEepromDataCount = 161;
@@ -742,9 +742,9 @@ namespace IAP_Update
                     {
                         // Same layout as the manufacturer name: length byte first, capped at 25
                         // characters.
-                        for (num2 = 0; num2 < (this.RecieveBuf[3] + 1) && num2 < DeviceName_read.Length; ++num2)
+                        for (k = 0; k < (this.RecieveBuf[3] + 1) && k < DeviceName_read.Length; ++k)
                         {
-                            DeviceName_read[num2] = RecieveBuf[3+num2];
+                            DeviceName_read[k] = RecieveBuf[3+k];
                         }
                         this.UpdataEepromSuccessCount = (ushort)(this.UpdataEepromSuccessCount + 1);
                         this.UpdataEepromDataCount = 162;
@@ -752,9 +752,9 @@ namespace IAP_Update
                     else if (this.RecieveBuf[1] == 162 && frameFits && this.RecieveBuf[(0 + this.RecieveBuf[3]) + 6] == 0x77)
                     {
                         // Same layout again: length byte first, capped at 25 characters.
-                        for (num2 = 0; num2 < (this.RecieveBuf[3] + 1) && num2 < sn_data_u8_read.Length; ++num2)
+                        for (k = 0; k < (this.RecieveBuf[3] + 1) && k < sn_data_u8_read.Length; ++k)
                         {
-                           sn_data_u8_read[num2] = RecieveBuf[3 + num2];
+                           sn_data_u8_read[k] = RecieveBuf[3 + k];
                         }
                         this.UpdataEepromSuccessCount = (ushort)(this.UpdataEepromSuccessCount + 1);
                         this.UpdataEepromDataCount = 170;
