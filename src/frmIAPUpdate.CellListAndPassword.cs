@@ -18,9 +18,7 @@ namespace IAP_Update
 				{
 					index = (UInt16)(i + 1);
 					listView3.Items[i].SubItems[0].Text = Convert.ToString(index);
-					string x3;
-					x3 =Convert.ToString((CellVoltage[i]));
-					listView3.Items[i].SubItems[1].Text = x3;
+					listView3.Items[i].SubItems[1].Text = Convert.ToString(CellVoltage[i]);
 
 					if(balance_data_u8[i] == 0)
 					{

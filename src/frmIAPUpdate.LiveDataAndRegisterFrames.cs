@@ -36,7 +36,7 @@ namespace IAP_Update
                 tmp_uint32 = RecieveBuf[4];
                 tmp_uint32 <<= 8;
                 tmp_uint32 |= RecieveBuf[5];
-                F3 = (float)tmp_uint32;
+                F3 = tmp_uint32;
 
                 // A 4-cell pack reports millivolts and others report 10 mV steps. For example, raw
                 // 3300 shows 3.3 with 4 cells and 33 otherwise.
@@ -60,7 +60,7 @@ namespace IAP_Update
                 // really_current_offset_text keeps its old text.
                 if (BatteryCurrent < 32256)
                 {
-                    F3 = (float)BatteryCurrent;
+                    F3 = BatteryCurrent;
                     F3 *= current_mult_d;
                     F3 /= 100.0f;
                     pack_current_text.Text = Convert.ToString(F3);
@@ -229,7 +229,7 @@ namespace IAP_Update
                     tmp_uint16 <<= 8;
                     tmp_uint16 |= RecieveBuf[30 + I3 * 2];
                     NtcTemperature[I3] = tmp_uint16;
-                    NtcTemp_f[I3] = (float)NtcTemperature[I3];
+                    NtcTemp_f[I3] = NtcTemperature[I3];
                     // Raw temperature is in 0.1 K. For example, 2981 becomes (2981 − 2731) / 10 =
                     // 25.0 °C.
                     NtcTemp_f[I3] -= 2731;
@@ -276,7 +276,7 @@ namespace IAP_Update
                 tmp_uint16 <<= 8;
                 tmp_uint16 |= RecieveBuf[35 + ntc_tem_num * 2 + 8];
                 supercapa_bal_cur = tmp_uint16;
-                F3 = (float)supercapa_bal_cur;
+                F3 = supercapa_bal_cur;
                 // Balance current is read in mA and shown in A.
                 F3 /= 1000.0f;
                 balance_current_text.Text = Convert.ToString(F3);
@@ -286,7 +286,7 @@ namespace IAP_Update
                 tmp_uint16 <<= 8;
                 tmp_uint16 |= RecieveBuf[37 + ntc_tem_num * 2 + 8];
                 hot_current = tmp_uint16;
-                F3 = (float)hot_current;
+                F3 = hot_current;
                 // Heater current is read in 10 mA steps and shown in A.
                 F3 /= 100.0f;
                 hot_current_text.Text = Convert.ToString(F3);
@@ -680,18 +680,18 @@ namespace IAP_Update
 
             if (b_factory_mode_ReadFlag == true)
             {
-                sendbuf[0] = (byte)0xAB;
-                sendbuf[1] = (byte)0xA5;
+                sendbuf[0] = 0xAB;
+                sendbuf[1] = 0xA5;
                 // The index is truncated to one byte.
                 sendbuf[2] = (byte)sendindex;
                 // A read request carries no payload, so the checksum sits at 4-5 and the frame is
                 // 7 bytes.
-                sendbuf[3] = (byte)0;
+                sendbuf[3] = 0;
                 //CheckSum
                 u1 = Check_Sum(sendbuf, 2, 4);
                 sendbuf[4] = (byte)(u1 >> 8);
                 sendbuf[5] = (byte)(u1);
-                sendbuf[6] = (byte)0x77;
+                sendbuf[6] = 0x77;
 
                 serialPort1.Write(sendbuf, 0, 7);
             }
@@ -702,10 +702,10 @@ namespace IAP_Update
                 // index sends nothing.
                 if (sendindex >= 16 && sendindex <= 18)
                 {
-                    sendbuf[0] = (byte)0xAB;
-                    sendbuf[1] = (byte)0x5A;
+                    sendbuf[0] = 0xAB;
+                    sendbuf[1] = 0x5A;
                     sendbuf[2] = (byte)sendindex;
-                    sendbuf[3] = (byte)(2);
+                    sendbuf[3] = 2;
                     tmp_uint16 = 0;
                     if (sendindex >= 16 && sendindex <= 18)
                     {
@@ -717,16 +717,16 @@ namespace IAP_Update
                     u1 = Check_Sum(sendbuf, 2, 6);
                     sendbuf[6] = (byte)(u1 >> 8);
                     sendbuf[7] = (byte)(u1);
-                    sendbuf[8] = (byte)0x77;
+                    sendbuf[8] = 0x77;
 
                     serialPort1.Write(sendbuf, 0, 9);
                 }
                 if (sendindex >= 32 && sendindex <= 98)
                 {
-                    sendbuf[0] = (byte)0xAB;
-                    sendbuf[1] = (byte)0x5A;
+                    sendbuf[0] = 0xAB;
+                    sendbuf[1] = 0x5A;
                     sendbuf[2] = (byte)sendindex;
-                    sendbuf[3] = (byte)(2);
+                    sendbuf[3] = 2;
                     tmp_uint16 = 0;
                     if (sendindex >= 32 && sendindex <= 98)
                     {
@@ -740,16 +740,16 @@ namespace IAP_Update
                     u1 = Check_Sum(sendbuf, 2, 6);
                     sendbuf[6] = (byte)(u1 >> 8);
                     sendbuf[7] = (byte)(u1);
-                    sendbuf[8] = (byte)0x77;
+                    sendbuf[8] = 0x77;
 
                     serialPort1.Write(sendbuf, 0, 9);
                 }
                 else if (sendindex >= 128 && sendindex <= 139)
                 {
-                    sendbuf[0] = (byte)0xAB;
-                    sendbuf[1] = (byte)0x5A;
+                    sendbuf[0] = 0xAB;
+                    sendbuf[1] = 0x5A;
                     sendbuf[2] = (byte)sendindex;
-                    sendbuf[3] = (byte)(4);
+                    sendbuf[3] = 4;
 
                     tmp_uint32 = 0;
                     tmp_uint32 = Th_EepromData_Write32[sendindex - 128];
@@ -763,7 +763,7 @@ namespace IAP_Update
                     u1 = Check_Sum(sendbuf, 2, 8);
                     sendbuf[8] = (byte)(u1 >> 8);
                     sendbuf[9] = (byte)(u1);
-                    sendbuf[10] = (byte)0x77;
+                    sendbuf[10] = 0x77;
 
                     serialPort1.Write(sendbuf, 0, 11);
                 }
@@ -778,10 +778,10 @@ namespace IAP_Update
             UInt16 u1, tmp_uint16;
             byte[] sendbuf = new byte[40];
 
-            sendbuf[0] = (byte)0xAB;
-            sendbuf[1] = (byte)0x5A;
+            sendbuf[0] = 0xAB;
+            sendbuf[1] = 0x5A;
             sendbuf[2] = (byte)sendindex;
-            sendbuf[3] = (byte)(20);
+            sendbuf[3] = 20;
             for (int i3 = 0; i3 < 10; i3++)
             {
                 tmp_uint16 = 0;
@@ -793,7 +793,7 @@ namespace IAP_Update
             u1 = Check_Sum(sendbuf, 2, 24);
             sendbuf[24] = (byte)(u1 >> 8);
             sendbuf[25] = (byte)(u1);
-            sendbuf[26] = (byte)0x77;
+            sendbuf[26] = 0x77;
 
             serialPort1.Write(sendbuf, 0, 27);
             // This blocks the calling thread for 10 ms after the write, so back-to-back calls are
@@ -808,10 +808,10 @@ namespace IAP_Update
             UInt16 u1;
             byte[] sendbuf = new byte[15];
 
-            sendbuf[0] = (byte)0xAB;
-            sendbuf[1] = (byte)0x5A;
+            sendbuf[0] = 0xAB;
+            sendbuf[1] = 0x5A;
             sendbuf[2] = (byte)sendindex;
-            sendbuf[3] = (byte)(5);
+            sendbuf[3] = 5;
             sendbuf[4] = (byte)(Th_OTHER_Write[0]);
             sendbuf[5] = (byte)(Th_OTHER_Write[1]);
             sendbuf[6] = (byte)(Th_OTHER_Write[2]);
@@ -822,7 +822,7 @@ namespace IAP_Update
             u1 = Check_Sum(sendbuf, 2, 9);
             sendbuf[9] = (byte)(u1 >> 8);
             sendbuf[10] = (byte)(u1);
-            sendbuf[11] = (byte)0x77;
+            sendbuf[11] = 0x77;
 
             serialPort1.Write(sendbuf, 0, 12);
             Thread.Sleep(10);
@@ -861,14 +861,14 @@ namespace IAP_Update
                 }
             }
 
-            sendbuf[0] = (byte)0xAB;
-            sendbuf[1] = (byte)0x5A;
+            sendbuf[0] = 0xAB;
+            sendbuf[1] = 0x5A;
             sendbuf[2] = (byte)sendindex;
             // The length byte counts the count byte itself. For example, 10 characters give 11,
             // with the payload at 4-14, the checksum at 15-16, the end byte at 17, and 18 bytes
             // written.
             sendbuf[3] = (byte)(temp[0] + 1);
-            // Only 25 source entries are copied into temp, so temp[0] must stay at 24 or below for
+            // 26 source entries are copied into temp, so temp[0] must stay at 25 or below for
             // every payload byte to come from the source.
             for (I3 = 0; I3 < (temp[0] + 1); I3++)
             {
@@ -879,7 +879,7 @@ namespace IAP_Update
             u1 = Check_Sum(sendbuf, 2, (4 + sendbuf[3]));
             sendbuf[4 + sendbuf[3]] = (byte)(u1 >> 8);
             sendbuf[5 + sendbuf[3]] = (byte)(u1);
-            sendbuf[6 + sendbuf[3]] = (byte)0x77;
+            sendbuf[6 + sendbuf[3]] = 0x77;
 
             serialPort1.Write(sendbuf, 0, 7 + sendbuf[3]);
             Thread.Sleep(10);

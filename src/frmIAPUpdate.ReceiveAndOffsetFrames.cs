@@ -834,7 +834,7 @@ private void button1_Click(object sender, EventArgs e)
                     savedata_timer.Enabled = false;
                     // Convert.ToInt16 throws on non-numeric text or on values outside
                     // -32768..32767, and Timer.Interval throws on zero or negative values.
-                    savedata_timer.Interval = (int)Convert.ToInt16(savedata_interval_text.Text);
+                    savedata_timer.Interval = Convert.ToInt16(savedata_interval_text.Text);
 
                     MessageBox.Show("请先连接CAN设备！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
@@ -852,7 +852,7 @@ private void button1_Click(object sender, EventArgs e)
                         savedata_interval_text.Enabled = false;
                         record_data_intervel_text.Enabled = false;
                         savedata_timer.Enabled = true;
-                        savedata_timer.Interval = (int)Convert.ToInt16(savedata_interval_text.Text);
+                        savedata_timer.Interval = Convert.ToInt16(savedata_interval_text.Text);
                     }
                     else
                     {
@@ -864,7 +864,7 @@ private void button1_Click(object sender, EventArgs e)
                         savedata_interval_text.Enabled = true;
                         record_data_intervel_text.Enabled = true;
                         savedata_timer.Enabled = false;
-                        savedata_timer.Interval = (int)Convert.ToInt16(savedata_interval_text.Text);
+                        savedata_timer.Interval = Convert.ToInt16(savedata_interval_text.Text);
                     }
                 }
 
