@@ -30,7 +30,7 @@ namespace IAP_Update
                     // Progress is SuccessCount*100/86. A full write reaches a count of 88 (1 from
                     // the handshake plus 87 data replies), and 88*100/86 gives 102, so the clamp
                     // below is needed.
-                    temp_16progress /= (86);
+                    temp_16progress /= 86;
                     if (temp_16progress > 100)
                         temp_16progress = 100;
                     // The controls are changed through Invoke so the update runs on the UI thread.
@@ -42,51 +42,51 @@ namespace IAP_Update
                         Eeprom_progressBar.Value = temp_16progress;
                     });
                     //数据接收
-                    if (RecieveBuf[1] >= (16) && RecieveBuf[1] <= (18) && RecieveBuf[6] == (119))
+                    if (RecieveBuf[1] >= 16 && RecieveBuf[1] <= 18 && RecieveBuf[6] == 119)
                     {
                         UpdataEepromDataCount++;
                         UpdataEepromSuccessCount++;
                         // DataCount skips the gaps between blocks: 19 becomes 32, 99 becomes 128,
                         // 140 becomes 160, and 163 becomes 176.
-                        if (UpdataEepromDataCount == (19))
+                        if (UpdataEepromDataCount == 19)
                         {
-                            UpdataEepromDataCount = (32);
+                            UpdataEepromDataCount = 32;
                         }
                     }
-                    else if (RecieveBuf[1] >= (32) && RecieveBuf[1] <= (98) && RecieveBuf[6] == (119))
+                    else if (RecieveBuf[1] >= 32 && RecieveBuf[1] <= 98 && RecieveBuf[6] == 119)
                     {
                         UpdataEepromDataCount++;
                         UpdataEepromSuccessCount++;
-                        if (UpdataEepromDataCount == (99))
+                        if (UpdataEepromDataCount == 99)
                         {
-                            UpdataEepromDataCount = (128);
+                            UpdataEepromDataCount = 128;
                         }
                     }
-                    else if (RecieveBuf[1] >= (128) && RecieveBuf[1] <= (139) && RecieveBuf[6] == (119))
+                    else if (RecieveBuf[1] >= 128 && RecieveBuf[1] <= 139 && RecieveBuf[6] == 119)
                     {
                         UpdataEepromDataCount++;
                         UpdataEepromSuccessCount++;
-                        if (UpdataEepromDataCount == (140))
+                        if (UpdataEepromDataCount == 140)
                         {
-                            UpdataEepromDataCount = (160);
+                            UpdataEepromDataCount = 160;
                         }
                     }
-                    else if (RecieveBuf[1] >= (160) && RecieveBuf[1] <= (162) && RecieveBuf[6] == (119))
+                    else if (RecieveBuf[1] >= 160 && RecieveBuf[1] <= 162 && RecieveBuf[6] == 119)
                     {
                         UpdataEepromDataCount++;
                         UpdataEepromSuccessCount++;
-                        if (UpdataEepromDataCount == (163))
+                        if (UpdataEepromDataCount == 163)
                         {
                             UpdataEepromDataCount = 176;
                         }
                     }
-                    else if (RecieveBuf[1] == (176) && RecieveBuf[6] == (119))
+                    else if (RecieveBuf[1] == 176 && RecieveBuf[6] == 119)
                     {
                         UpdataEepromDataCount++;
                         UpdataEepromSuccessCount++;
-                        UpdataEepromDataCount = (177);
+                        UpdataEepromDataCount = 177;
                     }
-                    else if (RecieveBuf[1] == (177) && RecieveBuf[6] == (119))
+                    else if (RecieveBuf[1] == 177 && RecieveBuf[6] == 119)
                     {
                         UpdataEepromSuccessCount++;
                         write_eep_step = 2;
@@ -101,10 +101,10 @@ namespace IAP_Update
                         // Turning the timer off before setting Interval and turning it back on
                         // restarts its countdown at the new interval.
                         run_timer.Enabled = false;
-                        run_timer.Interval = (200);
+                        run_timer.Interval = 200;
                         run_timer.Enabled = true;
                         send_timer.Enabled = false;
-                        send_timer.Interval = (500);
+                        send_timer.Interval = 500;
                         send_timer.Enabled = true;
                         this.Invoke((MethodInvoker)delegate ()
                         {
@@ -171,10 +171,10 @@ namespace IAP_Update
                             // being handled here.
                             offset_voltemp_f = 0;
                             run_timer.Enabled = false;
-                            run_timer.Interval = (200);
+                            run_timer.Interval = 200;
                             run_timer.Enabled = true;
                             send_timer.Enabled = false;
-                            send_timer.Interval = (500);
+                            send_timer.Interval = 500;
                             send_timer.Enabled = true;
                             MessageBox.Show("校准成功", "成功提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
@@ -199,7 +199,7 @@ namespace IAP_Update
                     {
                         // These flags are cleared before the checks below, so the finishing ack
                         // sends no further command.
-                        run_timer.Interval = (200);
+                        run_timer.Interval = 200;
                         b_factory_modeFlag = false;
                         b_factory_mode_ReadFlag = false;
                         b_factory_mode_AutoTestFlag = false;
@@ -208,7 +208,7 @@ namespace IAP_Update
                         b_factory_mode_AutoTestBalFlag = false;
                         b_factory_mode_OffSetFlag = false;
                         b_factory_mode_ChgCurOffSetFlag = false;
-                        send_timer.Interval = (500);
+                        send_timer.Interval = 500;
                         send_timer.Enabled = true;
                         MessageBox.Show("写入成功", "成功提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -230,7 +230,7 @@ namespace IAP_Update
                     }
                 }else if(RecieveBuf[1] == 0 && RecieveBuf[2] == 0x80 && RecieveBuf[6] == 119)
                 {
-                    run_timer.Interval = (200);
+                    run_timer.Interval = 200;
                     b_factory_modeACK = false;
                     b_factory_modeFlag = false;
                     b_factory_mode_AutoTestRmFlag = false;
