@@ -365,10 +365,9 @@ namespace IAP_Update
                             sendbuf[2] = 198;
                             sendbuf[3] = 16;
                             for (int i = 0; i < 8; i++) {
-                                ushort value = 0;
                                 // Step 4 continues from index 22, so the eight values are entries
                                 // 22 to 29.
-                                value = this.Th_OffSet_Uint16_Write[22 + i];
+                                ushort value = this.Th_OffSet_Uint16_Write[22 + i];
                                 sendbuf[4 + i * 2] = (byte)(value >> 8);
                                 sendbuf[5 + i * 2] = (byte)(value & 255);
                             }
