@@ -153,10 +153,7 @@ namespace IAP_Update
                                 // SerialPort with its name and format. The next Write on it throws
                                 // InvalidOperationException, and the catch below then stops the
                                 // timer.
-                                System.IO.Ports.SerialPort failed = serialPort1;
-                                serialPort1 = new System.IO.Ports.SerialPort(failed.PortName, failed.BaudRate, failed.Parity, failed.DataBits, failed.StopBits);
-                                serialPort1.WriteBufferSize = failed.WriteBufferSize;
-                                failed.Dispose();
+                                ReplaceFailedPort();
 
                                 MessageBox.Show(ex.Message);
 

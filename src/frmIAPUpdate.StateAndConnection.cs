@@ -393,12 +393,7 @@ namespace IAP_Update
                     }
                     catch (Exception ex)
                     {
-                        // The replacement port keeps the name and format of the failed one,
-                        // which is released.
-                        System.IO.Ports.SerialPort failed = this.serialPort1;
-                        this.serialPort1 = new System.IO.Ports.SerialPort(failed.PortName, failed.BaudRate, failed.Parity, failed.DataBits, failed.StopBits);
-                        this.serialPort1.WriteBufferSize = failed.WriteBufferSize;
-                        failed.Dispose();
+                        this.ReplaceFailedPort();
                         System.Windows.Forms.MessageBox.Show(ex.Message);
                     }
                 }
@@ -456,6 +451,18 @@ namespace IAP_Update
                 // can_rec_timer polls only while the device is open.
                 this.can_rec_timer.Enabled = (this.m_bOpen == 1) ? true : false;
             }
+        }
+
+        /// <summary>
+        /// Releases serialPort1 after a failed open and puts an unopened port with the same name,
+        /// format and write buffer in its place.
+        /// </summary>
+        private void ReplaceFailedPort()
+        {
+            System.IO.Ports.SerialPort failed = this.serialPort1;
+            this.serialPort1 = new System.IO.Ports.SerialPort(failed.PortName, failed.BaudRate, failed.Parity, failed.DataBits, failed.StopBits);
+            this.serialPort1.WriteBufferSize = failed.WriteBufferSize;
+            failed.Dispose();
         }
 
         private void btnOpenFile_Click(object sender, EventArgs e)
